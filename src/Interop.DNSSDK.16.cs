@@ -1,0 +1,739 @@
+using System.Runtime.InteropServices.ComTypes;
+
+namespace Interop.DNSSDK {
+
+    internal sealed partial class _DDgnAdaptEvents_EventProvider : System.IDisposable{
+        
+        
+        private void Init()
+        {
+            
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Guid tmpGuid = new System.Guid(new byte[] {
+                    0x23,
+                    0x9e,
+                    0x3c,
+                    0x55,
+                    0x54,
+                    0xa1,
+                    0x70,
+                    0x42,
+                    0x82,
+                    0xb5,
+                    0x95,
+                    0xa8,
+                    0x6,
+                    0x9f,
+                    0x34,
+                    0x28});
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
+            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public void add_EFEnrollProgress(_DDgnAdaptEvents_EFEnrollProgressEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_EFEnrollProgressDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_EFEnrollProgress(_DDgnAdaptEvents_EFEnrollProgressEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_aEventSinkHelpers != null))
+                {
+                    int eventSinkHelperCount = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < eventSinkHelperCount); index = (index + 1))
+                    {
+                        _DDgnAdaptEvents_SinkHelper eventSinkHelper = ((_DDgnAdaptEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if (((eventSinkHelper.m_EFEnrollProgressDelegate != null) 
+                                    && Equals(eventSinkHelper.m_EFEnrollProgressDelegate, eventHandler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            if ((eventSinkHelperCount > 1))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_AcoProgress(_DDgnAdaptEvents_AcoProgressEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_AcoProgressDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_AcoProgress(_DDgnAdaptEvents_AcoProgressEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_aEventSinkHelpers != null))
+                {
+                    int eventSinkHelperCount = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < eventSinkHelperCount); index = (index + 1))
+                    {
+                        _DDgnAdaptEvents_SinkHelper eventSinkHelper = ((_DDgnAdaptEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if (((eventSinkHelper.m_AcoProgressDelegate != null) 
+                                    && Equals(eventSinkHelper.m_AcoProgressDelegate, eventHandler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            if ((eventSinkHelperCount > 1))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_VocBldrStarted(_DDgnAdaptEvents_VocBldrStartedEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_VocBldrStartedDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_VocBldrStarted(_DDgnAdaptEvents_VocBldrStartedEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_aEventSinkHelpers != null))
+                {
+                    int eventSinkHelperCount = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < eventSinkHelperCount); index = (index + 1))
+                    {
+                        _DDgnAdaptEvents_SinkHelper eventSinkHelper = ((_DDgnAdaptEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if (((eventSinkHelper.m_VocBldrStartedDelegate != null) 
+                                    && Equals(eventSinkHelper.m_VocBldrStartedDelegate, eventHandler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            if ((eventSinkHelperCount > 1))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_VocBldrProgress(_DDgnAdaptEvents_VocBldrProgressEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_VocBldrProgressDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_VocBldrProgress(_DDgnAdaptEvents_VocBldrProgressEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_aEventSinkHelpers != null))
+                {
+                    int eventSinkHelperCount = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < eventSinkHelperCount); index = (index + 1))
+                    {
+                        _DDgnAdaptEvents_SinkHelper eventSinkHelper = ((_DDgnAdaptEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if (((eventSinkHelper.m_VocBldrProgressDelegate != null) 
+                                    && Equals(eventSinkHelper.m_VocBldrProgressDelegate, eventHandler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            if ((eventSinkHelperCount > 1))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_VocBldrFinished(_DDgnAdaptEvents_VocBldrFinishedEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_VocBldrFinishedDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_VocBldrFinished(_DDgnAdaptEvents_VocBldrFinishedEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_aEventSinkHelpers != null))
+                {
+                    int eventSinkHelperCount = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < eventSinkHelperCount); index = (index + 1))
+                    {
+                        _DDgnAdaptEvents_SinkHelper eventSinkHelper = ((_DDgnAdaptEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if (((eventSinkHelper.m_VocBldrFinishedDelegate != null) 
+                                    && Equals(eventSinkHelper.m_VocBldrFinishedDelegate, eventHandler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            if ((eventSinkHelperCount > 1))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_LmoStarted(_DDgnAdaptEvents_LmoStartedEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_LmoStartedDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_LmoStarted(_DDgnAdaptEvents_LmoStartedEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_aEventSinkHelpers != null))
+                {
+                    int eventSinkHelperCount = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < eventSinkHelperCount); index = (index + 1))
+                    {
+                        _DDgnAdaptEvents_SinkHelper eventSinkHelper = ((_DDgnAdaptEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if (((eventSinkHelper.m_LmoStartedDelegate != null) 
+                                    && Equals(eventSinkHelper.m_LmoStartedDelegate, eventHandler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            if ((eventSinkHelperCount > 1))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_LmoProgress(_DDgnAdaptEvents_LmoProgressEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_LmoProgressDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_LmoProgress(_DDgnAdaptEvents_LmoProgressEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_aEventSinkHelpers != null))
+                {
+                    int eventSinkHelperCount = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < eventSinkHelperCount); index = (index + 1))
+                    {
+                        _DDgnAdaptEvents_SinkHelper eventSinkHelper = ((_DDgnAdaptEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if (((eventSinkHelper.m_LmoProgressDelegate != null) 
+                                    && Equals(eventSinkHelper.m_LmoProgressDelegate, eventHandler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            if ((eventSinkHelperCount > 1))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_LmoFinished(_DDgnAdaptEvents_LmoFinishedEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_LmoFinishedDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_LmoFinished(_DDgnAdaptEvents_LmoFinishedEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_aEventSinkHelpers != null))
+                {
+                    int eventSinkHelperCount = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < eventSinkHelperCount); index = (index + 1))
+                    {
+                        _DDgnAdaptEvents_SinkHelper eventSinkHelper = ((_DDgnAdaptEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if (((eventSinkHelper.m_LmoFinishedDelegate != null) 
+                                    && Equals(eventSinkHelper.m_LmoFinishedDelegate, eventHandler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            if ((eventSinkHelperCount > 1))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_UpgradeProgress(_DDgnAdaptEvents_UpgradeProgressEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_UpgradeProgressDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_UpgradeProgress(_DDgnAdaptEvents_UpgradeProgressEventHandler eventHandler)
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_aEventSinkHelpers != null))
+                {
+                    int eventSinkHelperCount = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < eventSinkHelperCount); index = (index + 1))
+                    {
+                        _DDgnAdaptEvents_SinkHelper eventSinkHelper = ((_DDgnAdaptEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if (((eventSinkHelper.m_UpgradeProgressDelegate != null) 
+                                    && Equals(eventSinkHelper.m_UpgradeProgressDelegate, eventHandler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            if ((eventSinkHelperCount > 1))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public _DDgnAdaptEvents_EventProvider(object container)
+        {
+            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        public void Dispose()
+        {
+            typeof(_DDgnAdaptEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed partial class _DDgnEngineControlEvents_SinkHelper : _DDgnEngineControlEvents {
+        
+        public void SpeakerChanged()
+        {
+            if ((m_SpeakerChangedDelegate != null))
+            {
+                m_SpeakerChangedDelegate();
+            }
+        }
+        
+        public void TopicChanged()
+        {
+            if ((m_TopicChangedDelegate != null))
+            {
+                m_TopicChangedDelegate();
+            }
+        }
+        
+        public void DialogClosed(ref DgnDialogConstants dnsdlgclosedtype, ref int actionrequested)
+        {
+            if ((m_DialogClosedDelegate != null))
+            {
+                m_DialogClosedDelegate(ref dnsdlgclosedtype, ref actionrequested);
+            }
+        }
+        
+        public void RecognitionStarting()
+        {
+            if ((m_RecognitionStartingDelegate != null))
+            {
+                m_RecognitionStartingDelegate();
+            }
+        }
+        
+        public void UtteranceBegin()
+        {
+            if ((m_UtteranceBeginDelegate != null))
+            {
+                m_UtteranceBeginDelegate();
+            }
+        }
+        
+        public void UtteranceEnd()
+        {
+            if ((m_UtteranceEndDelegate != null))
+            {
+                m_UtteranceEndDelegate();
+            }
+        }
+        
+        public void LanguageChanged(ref DgnLanguageConstants newlanguage)
+        {
+            if ((m_LanguageChangedDelegate != null))
+            {
+                m_LanguageChangedDelegate(ref newlanguage);
+            }
+        }
+        
+        public void DragonBarStatusChanged(ref DragonBarStatusConstants dragonbarstatus)
+        {
+            if ((m_DragonBarStatusChangedDelegate != null))
+            {
+                m_DragonBarStatusChangedDelegate(ref dragonbarstatus);
+            }
+        }
+        
+        public void DragonBarCommandTriggered(ref DragonBarCommandConstants action)
+        {
+            if ((m_DragonBarCommandTriggeredDelegate != null))
+            {
+                m_DragonBarCommandTriggeredDelegate(ref action);
+            }
+        }
+        
+        public void SpeakerClosing()
+        {
+            if ((m_SpeakerClosingDelegate != null))
+            {
+                m_SpeakerClosingDelegate();
+            }
+        }
+        
+        public void MimicDone(ref int numphrases)
+        {
+            if ((m_MimicDoneDelegate != null))
+            {
+                m_MimicDoneDelegate(ref numphrases);
+            }
+        }
+        
+        public void AudioSourceMoreDataRequired()
+        {
+            if ((m_AudioSourceMoreDataRequiredDelegate != null))
+            {
+                m_AudioSourceMoreDataRequiredDelegate();
+            }
+        }
+        
+        public void AudioSourceEndOfData()
+        {
+            if ((m_AudioSourceEndOfDataDelegate != null))
+            {
+                m_AudioSourceEndOfDataDelegate();
+            }
+        }
+        
+        public void TrainingStatusChanged()
+        {
+            if ((m_TrainingStatusChangedDelegate != null))
+            {
+                m_TrainingStatusChangedDelegate();
+            }
+        }
+        
+        public void DragonBarMessageChanged()
+        {
+            if ((m_DragonBarMessageChangedDelegate != null))
+            {
+                m_DragonBarMessageChangedDelegate();
+            }
+        }
+        
+        public void DragonBarCompatibilityStatusChanged()
+        {
+            if ((m_DragonBarCompatibilityStatusChangedDelegate != null))
+            {
+                m_DragonBarCompatibilityStatusChangedDelegate();
+            }
+        }
+        
+        public void RecognitionModeChanged()
+        {
+            if ((m_RecognitionModeChangedDelegate != null))
+            {
+                m_RecognitionModeChangedDelegate();
+            }
+        }
+        
+        internal _DDgnEngineControlEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_SpeakerChangedDelegate = null;
+            m_TopicChangedDelegate = null;
+            m_DialogClosedDelegate = null;
+            m_RecognitionStartingDelegate = null;
+            m_UtteranceBeginDelegate = null;
+            m_UtteranceEndDelegate = null;
+            m_LanguageChangedDelegate = null;
+            m_DragonBarStatusChangedDelegate = null;
+            m_DragonBarCommandTriggeredDelegate = null;
+            m_SpeakerClosingDelegate = null;
+            m_MimicDoneDelegate = null;
+            m_AudioSourceMoreDataRequiredDelegate = null;
+            m_AudioSourceEndOfDataDelegate = null;
+            m_TrainingStatusChangedDelegate = null;
+            m_DragonBarMessageChangedDelegate = null;
+            m_DragonBarCompatibilityStatusChangedDelegate = null;
+            m_RecognitionModeChangedDelegate = null;
+        }
+    }
+}
