@@ -13,6 +13,12 @@ namespace Interop.DNSSDK {
     using System.Runtime.InteropServices;
     
     
+    [ComImport()]
+    [Guid("8D5CCCD6-C981-41EB-8B77-56D75960659F")]
+    [CoClass(typeof(DgnDictEditClass))]
+    public interface DgnDictEdit : IDgnEditDictation, _DDgnDictEditEvents_Event {
+    }
+    
     /// <summary>
     /// ComImport together with this Guid turns new DgnDictEditClass() into COM activation of the
     /// class registered under that identifier, not a managed allocation; when no such class is
@@ -2159,5 +2165,29 @@ namespace Interop.DNSSDK {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IDgnDictEditObsoleteW.HwndActivateSet([In()] [ComAliasName("Interop.DNSSDK.wireHWND")] ref _RemotableHandle hWnd);
+        
+        public virtual extern event _DDgnDictEditEvents_TextChangedEventHandler TextChanged;
+        
+        public virtual extern event _DDgnDictEditEvents_TextSelChangedEventHandler TextSelChanged;
+        
+        public virtual extern event _DDgnDictEditEvents_PlaybackBeginningEventHandler PlaybackBeginning;
+        
+        public virtual extern event _DDgnDictEditEvents_PlaybackStoppedEventHandler PlaybackStopped;
+        
+        public virtual extern event _DDgnDictEditEvents_PlaybackNowPlayingEventHandler PlaybackNowPlaying;
+        
+        public virtual extern event _DDgnDictEditEvents_PlaybackNoSpeechEventHandler PlaybackNoSpeech;
+        
+        public virtual extern event _DDgnDictEditEvents_TranscriptionStoppedEventHandler TranscriptionStopped;
+        
+        public virtual extern event _DDgnDictEditEvents_RecognitionStartingEventHandler RecognitionStarting;
+        
+        public virtual extern event _DDgnDictEditEvents_CorrectionStateChangedEventHandler CorrectionStateChanged;
+        
+        public virtual extern event _DDgnDictEditEvents_DoCorrectionEventHandler DoCorrection;
+        
+        public virtual extern event _DDgnDictEditEvents_HotKeyHappenedEventHandler HotKeyHappened;
+        
+        public virtual extern event _DDgnDictEditEvents_PhraseHypothesisEventHandler PhraseHypothesis;
     }
 }

@@ -3,6 +3,13 @@ namespace Interop.DNSSDK
     using System.Collections;
     using System.Runtime.InteropServices;
 
+    [ComImport()]
+    [Guid("DC188E5F-B202-11D1-A4B6-00A024A3A678")]
+    [CoClass(typeof(DgnStringsClass))]
+    public interface DgnStrings : IDgnStrings
+    {
+    }
+
     [Guid("DC188E62-B202-11D1-A4B6-00A024A3A678")]
     [TypeLibType(((short)(2)))]
     [ClassInterface(ClassInterfaceType.None)]

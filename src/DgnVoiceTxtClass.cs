@@ -2,6 +2,13 @@ namespace Interop.DNSSDK
 {
     using System.Runtime.InteropServices;
     
+    [ComImport()]
+    [Guid("3538B8D3-924A-11D1-9B43-00609720FF2C")]
+    [CoClass(typeof(DgnVoiceTxtClass))]
+    public interface DgnVoiceTxt : IDgnVoiceTxt, _DDgnVTxtEvents_Event
+    {
+    }
+
     [Guid("3538B8D4-924A-11D1-9B43-00609720FF2C")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(((short)(2)))]
@@ -32,5 +39,9 @@ namespace Interop.DNSSDK
         
         [DispId(8)]
         public virtual extern void UnRegister();
+        
+        public virtual extern event _DDgnVTxtEvents_SpeakingStartedEventHandler SpeakingStarted;
+        
+        public virtual extern event _DDgnVTxtEvents_SpeakingDoneEventHandler SpeakingDone;
     }
 }

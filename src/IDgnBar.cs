@@ -54,14 +54,9 @@ namespace Interop.DNSSDK
         [DispId(4)]
         void SetSelectAndSay([In()] int hWnd, [In()] bool Enable);
         
-        [IndexerName("Message")]
         [DispId(5)]
-        string this[out DNSSDK.MessageConstants Flags]
-        {
-            [DispId(5)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Message(out DNSSDK.MessageConstants Flags);
         
         [DispId(6)]
         DNSSDK.CompatibilityStatusConstants CompatibilityStatus
@@ -96,14 +91,9 @@ namespace Interop.DNSSDK
         [DispId(4)]
         void SetSelectAndSay([In()] int hWnd, [In()] bool Enable);
         
-        [IndexerName("Message")]
         [DispId(5)]
-        string this[out DNSSDK.MessageConstants Flags]
-        {
-            [DispId(5)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Message(out DNSSDK.MessageConstants Flags);
         
         [DispId(6)]
         DNSSDK.CompatibilityStatusConstants CompatibilityStatus

@@ -6,7 +6,7 @@ namespace Interop.DNSSDK
     using System.Collections;
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class _DDgnEFTEvents_SinkHelper
+    public sealed class _DDgnEFTEvents_SinkHelper : _DDgnEFTEvents
     {
         public void Progress(short prm1, string prm2)
         {
@@ -56,7 +56,7 @@ namespace Interop.DNSSDK
         internal _DDgnEFTEvents_OnWarningEventHandler m_OnWarningDelegate;
     }
 
-    internal sealed class _DDgnEFTEvents_EventProvider : IDisposable
+    internal sealed partial class _DDgnEFTEvents_EventProvider : IDisposable
     {
         private void Init()
         {
@@ -311,7 +311,7 @@ namespace Interop.DNSSDK
     }
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class _DDgnDictCustomEvents_SinkHelper
+    public sealed class _DDgnDictCustomEvents_SinkHelper : _DDgnDictCustomEvents
     {
         public void GetChanges(ref bool prm1, ref int prm2, ref int prm3, ref string prm4, ref int prm5, ref int prm6, ref int prm7, ref int prm8)
         {
@@ -345,7 +345,7 @@ namespace Interop.DNSSDK
             }
         }
         
-        public void PlaybackNowPlaying(ref DgnNowPlayingInfos prm1)
+        public void PlaybackNowPlaying(ref IDgnNowPlayingInfos prm1)
         {
             if (m_PlaybackNowPlayingDelegate != null)
             {

@@ -338,7 +338,7 @@ namespace Interop.DNSSDK {
             }
         }
 
-        public void PlaybackNowPlaying(ref DgnNowPlayingInfos infos) {
+        public void PlaybackNowPlaying(ref IDgnNowPlayingInfos infos) {
             if (m_PlaybackNowPlayingDelegate != null) {
                 m_PlaybackNowPlayingDelegate.Invoke(ref infos);
                 return;

@@ -454,6 +454,12 @@ namespace Interop.DNSSDK
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		IEnumerator GetEnumerator();
 	}
+	[ComImport]
+	[Guid("12212BCA-F242-4168-A982-F083E4F94D86")]
+	[CoClass(typeof(DgnMicBtnClass))]
+	public interface DgnMicBtn : IDgnMicBtn, _DDgnMicBtnEvents_Event
+	{
+	}
 	[Guid("9A809F62-4A46-11D1-A48F-00A024A3A678")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("Interop.DNSSDK._DDgnMicBtnEvents\0\0")]
@@ -546,6 +552,10 @@ namespace Interop.DNSSDK
 		
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public extern virtual void VUMeterNotifySet([In]int bSendVUMeter);
+		
+		public virtual extern event _DDgnMicBtnEvents_MicStateEventHandler MicState;
+		
+		public virtual extern event _DDgnMicBtnEvents_VUMeterEventHandler VUMeter;
 	}
 	
 	
@@ -595,6 +605,12 @@ namespace Interop.DNSSDK
 		dgnmimictypeUnknown = 0,
 		dgnmimictypeDictation = 1,
 		dgnmimictypeCommand = 2
+	}
+	[ComImport]
+	[Guid("C0D45E6C-D820-440B-8936-3DCE6EFA8368")]
+	[CoClass(typeof(DgnNetworkDirectoryClass))]
+	public interface DgnNetworkDirectory : IDgnNetworkDirectory
+	{
 	}
 	[Guid("2484FB8B-C7B2-4CC7-817C-47ECEC87C492")]
 	[ClassInterface(ClassInterfaceType.None)]

@@ -6,7 +6,7 @@ namespace Interop.DNSSDK {
     /// <summary>
     /// EventProvider for _DDgnEngineControlEvents
     /// </summary>
-    internal sealed class _DDgnEngineControlEvents_EventProvider : System.IDisposable {
+    internal sealed partial class _DDgnEngineControlEvents_EventProvider : System.IDisposable {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
