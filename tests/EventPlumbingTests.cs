@@ -1,0 +1,77 @@
+namespace Interop.DNSSDK.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Linq.Expressions;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using Interop.DNSSDK.Stubs;
+    using Xunit;
+
+    // The faults the event jobs rest on, for every provider and every coclass with events.
+    public class EventPlumbingTests
+    {
+        [Theory]
+        [InlineData(typeof(_DDgnVTxtEvents_Event))]
+        [InlineData(typeof(_DDgnMicBtnEvents_Event))]
+        [InlineData(typeof(_DDgnDictEditEvents_Event))]
+        [InlineData(typeof(_DDgnVCmdEvents_Event))]
+        [InlineData(typeof(_DDgnEngineControlEvents_Event))]
+        [InlineData(typeof(_DDgnDictCustomEvents_Event))]
+        [InlineData(typeof(_DDgnAdaptEvents_Event))]
+        [InlineData(typeof(_DDgnEFTEvents_Event))]
+        public void RemovingOneOfTwoHandlersSilencesOnlyThatOne(Type eventInterface)
+        {
+            Type source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
+            var server = new SpeechServer(source);
+            object events = ComEvents.Bind(eventInterface, server);
+
+            foreach (EventInfo evt in eventInterface.GetEvents())
+            {
+                var calls = new List<string>();
+                Delegate second = Handler(evt.EventHandlerType, calls, "second");
+                evt.AddEventHandler(events, Handler(evt.EventHandlerType, calls, "first"));
+                evt.AddEventHandler(events, second);
+
+                Raise(server, source, evt.Name);
+                evt.RemoveEventHandler(events, second);
+                Raise(server, source, evt.Name);
+
+                Assert.True(new[] { "first", "second", "first" }.SequenceEqual(calls), evt.Name + ": " + string.Join(", ", calls));
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(DgnVoiceTxtClass))]
+        [InlineData(typeof(DgnMicBtnClass))]
+        [InlineData(typeof(DgnDictEditClass))]
+        public void CoclassEventsConnectToTheSourceItNames(Type coclass)
+        {
+            SpeechServer server = SpeechServer.For(coclass);
+            Type eventInterface = coclass.GetInterfaces().Single(i => i.IsDefined(typeof(ComEventInterfaceAttribute)));
+            object events = ComEvents.Bind(eventInterface, server);
+            var calls = new List<string>();
+
+            foreach (EventInfo evt in eventInterface.GetEvents())
+            {
+                evt.AddEventHandler(events, Handler(evt.EventHandlerType, calls, evt.Name));
+                Raise(server, eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface, evt.Name);
+            }
+
+            Assert.Equal(eventInterface.GetEvents().Select(evt => evt.Name), calls);
+        }
+
+        private static void Raise(SpeechServer server, Type source, string eventName)
+        {
+            server.Raise(source, eventName, new object[source.GetMethod(eventName).GetParameters().Length]);
+        }
+
+        private static Delegate Handler(Type handlerType, List<string> calls, string name)
+        {
+            ParameterExpression[] parameters = handlerType.GetMethod("Invoke").GetParameters()
+                .Select(p => Expression.Parameter(p.ParameterType)).ToArray();
+            return Expression.Lambda(handlerType, Expression.Call(Expression.Constant(calls), "Add", null, Expression.Constant(name)), parameters).Compile();
+        }
+    }
+}
