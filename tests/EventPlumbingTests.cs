@@ -50,13 +50,14 @@ namespace Interop.DNSSDK.Tests
         {
             SpeechServer server = SpeechServer.For(coclass);
             Type eventInterface = coclass.GetInterfaces().Single(i => i.IsDefined(typeof(ComEventInterfaceAttribute)));
+            Type source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
             object events = ComEvents.Bind(eventInterface, server);
             var calls = new List<string>();
 
             foreach (EventInfo evt in eventInterface.GetEvents())
             {
                 evt.AddEventHandler(events, Handler(evt.EventHandlerType, calls, evt.Name));
-                Raise(server, eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface, evt.Name);
+                Raise(server, source, evt.Name);
             }
 
             Assert.Equal(eventInterface.GetEvents().Select(evt => evt.Name), calls);
