@@ -187,9 +187,6 @@ namespace Interop.DNSSDK
         [DispId(0x60010002)]
         void StopSpeaking();
         
-        [DispId(0x60010006)]
-        void AudioFastForward();
-        
         [DispId(0x60010003)]
         void AudioPause();
         
@@ -198,6 +195,9 @@ namespace Interop.DNSSDK
         
         [DispId(0x60010005)]
         void AudioRewind();
+        
+        [DispId(0x60010006)]
+        void AudioFastForward();
         
         [DispId(8)]
         void UnRegister();
