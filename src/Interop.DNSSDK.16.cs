@@ -570,6 +570,24 @@ namespace Interop.DNSSDK {
         public void Dispose()
         {
             typeof(_DDgnAdaptEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint != null))
+                {
+                    foreach (_DDgnAdaptEvents_SinkHelper eventSinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -19,10 +19,28 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
     #endregion
 
     /// <summary>
-    /// IDisposable::Dispose suppresses finalization of this provider.
+    /// IDisposable::Dispose unadvises every sink, releases the connection point and suppresses finalization of this provider.
     /// </summary>
     public void Dispose()
     {
+        System.Threading.Monitor.Enter(this);
+        try
+        {
+            if (m_ConnectionPoint != null)
+            {
+                foreach (_DDgnDictCustomEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                m_aEventSinkHelpers = null;
+                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                m_ConnectionPoint = null;
+            }
+        }
+        finally
+        {
+            System.Threading.Monitor.Exit(this);
+        }
         System.GC.SuppressFinalize(this);
     }
     #region Event subscription

@@ -43,6 +43,36 @@ namespace Interop.DNSSDK.Tests
         }
 
         [Theory]
+        [InlineData(typeof(_DDgnVTxtEvents_Event))]
+        [InlineData(typeof(_DDgnMicBtnEvents_Event))]
+        [InlineData(typeof(_DDgnDictEditEvents_Event))]
+        [InlineData(typeof(_DDgnVCmdEvents_Event))]
+        [InlineData(typeof(_DDgnEngineControlEvents_Event))]
+        [InlineData(typeof(_DDgnDictCustomEvents_Event))]
+        [InlineData(typeof(_DDgnAdaptEvents_Event))]
+        [InlineData(typeof(_DDgnEFTEvents_Event))]
+        public void DisposingTheProviderUnadvisesEveryHandler(Type eventInterface)
+        {
+            Type source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
+            var server = new SpeechServer(source);
+            object events = ComEvents.Bind(eventInterface, server);
+            var calls = new List<string>();
+            foreach (EventInfo evt in eventInterface.GetEvents())
+            {
+                evt.AddEventHandler(events, Handler(evt.EventHandlerType, calls, evt.Name));
+            }
+
+            // Releasing the connection point needs a COM runtime, which the stand-in is not.
+            Record.Exception(((IDisposable)events).Dispose);
+            foreach (EventInfo evt in eventInterface.GetEvents())
+            {
+                Raise(server, source, evt.Name);
+            }
+
+            Assert.Empty(calls);
+        }
+
+        [Theory]
         [InlineData(typeof(DgnVoiceTxtClass))]
         [InlineData(typeof(DgnMicBtnClass))]
         [InlineData(typeof(DgnDictEditClass))]
