@@ -12,15 +12,20 @@ namespace Interop.DNSSDK.Tests
     // The faults the event jobs rest on, for every provider and every coclass with events.
     public class EventPlumbingTests
     {
+        public static TheoryData<Type> EventInterfaces => new TheoryData<Type>
+        {
+            typeof(_DDgnVTxtEvents_Event),
+            typeof(_DDgnMicBtnEvents_Event),
+            typeof(_DDgnDictEditEvents_Event),
+            typeof(_DDgnVCmdEvents_Event),
+            typeof(_DDgnEngineControlEvents_Event),
+            typeof(_DDgnDictCustomEvents_Event),
+            typeof(_DDgnAdaptEvents_Event),
+            typeof(_DDgnEFTEvents_Event),
+        };
+
         [Theory]
-        [InlineData(typeof(_DDgnVTxtEvents_Event))]
-        [InlineData(typeof(_DDgnMicBtnEvents_Event))]
-        [InlineData(typeof(_DDgnDictEditEvents_Event))]
-        [InlineData(typeof(_DDgnVCmdEvents_Event))]
-        [InlineData(typeof(_DDgnEngineControlEvents_Event))]
-        [InlineData(typeof(_DDgnDictCustomEvents_Event))]
-        [InlineData(typeof(_DDgnAdaptEvents_Event))]
-        [InlineData(typeof(_DDgnEFTEvents_Event))]
+        [MemberData(nameof(EventInterfaces))]
         public void RemovingOneOfTwoHandlersSilencesOnlyThatOne(Type eventInterface)
         {
             Type source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
@@ -43,14 +48,7 @@ namespace Interop.DNSSDK.Tests
         }
 
         [Theory]
-        [InlineData(typeof(_DDgnVTxtEvents_Event))]
-        [InlineData(typeof(_DDgnMicBtnEvents_Event))]
-        [InlineData(typeof(_DDgnDictEditEvents_Event))]
-        [InlineData(typeof(_DDgnVCmdEvents_Event))]
-        [InlineData(typeof(_DDgnEngineControlEvents_Event))]
-        [InlineData(typeof(_DDgnDictCustomEvents_Event))]
-        [InlineData(typeof(_DDgnAdaptEvents_Event))]
-        [InlineData(typeof(_DDgnEFTEvents_Event))]
+        [MemberData(nameof(EventInterfaces))]
         public void DisposingTheProviderUnadvisesEveryHandler(Type eventInterface)
         {
             Type source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
