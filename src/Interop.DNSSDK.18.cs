@@ -33,7 +33,7 @@ namespace Interop.DNSSDK {
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_MicState(_DDgnMicBtnEvents_MicStateEventHandler className) {
+        public void add_MicState(_DDgnMicBtnEvents_MicStateEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) Init();
@@ -41,7 +41,7 @@ namespace Interop.DNSSDK {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_MicStateDelegate = className;
+                sink.m_MicStateDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sink);
             }
             finally {
@@ -50,14 +50,14 @@ namespace Interop.DNSSDK {
             return;
         }
 
-        public void remove_MicState(_DDgnMicBtnEvents_MicStateEventHandler className) {
+        public void remove_MicState(_DDgnMicBtnEvents_MicStateEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!(m_aEventSinkHelpers == null)) {
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++) {
                         _DDgnMicBtnEvents_SinkHelper sink = (_DDgnMicBtnEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((sink.m_MicStateDelegate != null) && ((sink.m_MicStateDelegate.Equals(className)))) {
+                        if ((sink.m_MicStateDelegate != null) && ((sink.m_MicStateDelegate.Equals(eventHandler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count <= 1) {
@@ -76,7 +76,7 @@ namespace Interop.DNSSDK {
             return;
         }
 
-        public void add_VUMeter(_DDgnMicBtnEvents_VUMeterEventHandler className) {
+        public void add_VUMeter(_DDgnMicBtnEvents_VUMeterEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) Init();
@@ -84,7 +84,7 @@ namespace Interop.DNSSDK {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_VUMeterDelegate = className;
+                sink.m_VUMeterDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sink);
             }
             finally {
@@ -93,14 +93,14 @@ namespace Interop.DNSSDK {
             return;
         }
 
-        public void remove_VUMeter(_DDgnMicBtnEvents_VUMeterEventHandler className) {
+        public void remove_VUMeter(_DDgnMicBtnEvents_VUMeterEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!(m_aEventSinkHelpers == null)) {
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++) {
                         _DDgnMicBtnEvents_SinkHelper sink = (_DDgnMicBtnEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((sink.m_VUMeterDelegate != null) && ((sink.m_VUMeterDelegate.Equals(className)))) {
+                        if ((sink.m_VUMeterDelegate != null) && ((sink.m_VUMeterDelegate.Equals(eventHandler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count <= 1) {
@@ -183,7 +183,7 @@ namespace Interop.DNSSDK {
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_CommandRecognize(_DDgnVCmdEvents_CommandRecognizeEventHandler className) {
+        public void add_CommandRecognize(_DDgnVCmdEvents_CommandRecognizeEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) Init();
@@ -191,7 +191,7 @@ namespace Interop.DNSSDK {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_CommandRecognizeDelegate = className;
+                sink.m_CommandRecognizeDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sink);
             }
             finally {
@@ -200,14 +200,14 @@ namespace Interop.DNSSDK {
             return;
         }
 
-        public void remove_CommandRecognize(_DDgnVCmdEvents_CommandRecognizeEventHandler className) {
+        public void remove_CommandRecognize(_DDgnVCmdEvents_CommandRecognizeEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!(m_aEventSinkHelpers == null)) {
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++) {
                         _DDgnVCmdEvents_SinkHelper sink = (_DDgnVCmdEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((sink.m_CommandRecognizeDelegate != null) && ((sink.m_CommandRecognizeDelegate.Equals(className)))) {
+                        if ((sink.m_CommandRecognizeDelegate != null) && ((sink.m_CommandRecognizeDelegate.Equals(eventHandler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count <= 1) {
@@ -226,7 +226,7 @@ namespace Interop.DNSSDK {
             return;
         }
 
-        public void add_CommandOther(_DDgnVCmdEvents_CommandOtherEventHandler className) {
+        public void add_CommandOther(_DDgnVCmdEvents_CommandOtherEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) Init();
@@ -234,7 +234,7 @@ namespace Interop.DNSSDK {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_CommandOtherDelegate = className;
+                sink.m_CommandOtherDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sink);
             }
             finally {
@@ -243,14 +243,14 @@ namespace Interop.DNSSDK {
             return;
         }
 
-        public void remove_CommandOther(_DDgnVCmdEvents_CommandOtherEventHandler className) {
+        public void remove_CommandOther(_DDgnVCmdEvents_CommandOtherEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!(m_aEventSinkHelpers == null)) {
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++) {
                         _DDgnVCmdEvents_SinkHelper sink = (_DDgnVCmdEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((sink.m_CommandOtherDelegate != null) && ((sink.m_CommandOtherDelegate.Equals(className)))) {
+                        if ((sink.m_CommandOtherDelegate != null) && ((sink.m_CommandOtherDelegate.Equals(eventHandler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count <= 1) {
@@ -269,7 +269,7 @@ namespace Interop.DNSSDK {
             return;
         }
 
-        public void add_ActionComplete(_DDgnVCmdEvents_ActionCompleteEventHandler className) {
+        public void add_ActionComplete(_DDgnVCmdEvents_ActionCompleteEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) Init();
@@ -277,7 +277,7 @@ namespace Interop.DNSSDK {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_ActionCompleteDelegate = className;
+                sink.m_ActionCompleteDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sink);
             }
             finally {
@@ -286,14 +286,14 @@ namespace Interop.DNSSDK {
             return;
         }
 
-        public void remove_ActionComplete(_DDgnVCmdEvents_ActionCompleteEventHandler className) {
+        public void remove_ActionComplete(_DDgnVCmdEvents_ActionCompleteEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!(m_aEventSinkHelpers == null)) {
                     int count = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++) {
                         _DDgnVCmdEvents_SinkHelper sink = (_DDgnVCmdEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((sink.m_ActionCompleteDelegate != null) && ((sink.m_ActionCompleteDelegate.Equals(className)))) {
+                        if ((sink.m_ActionCompleteDelegate != null) && ((sink.m_ActionCompleteDelegate.Equals(eventHandler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count <= 1) {
