@@ -11,7 +11,7 @@ namespace Interop.DNSSDK
     }
 
     [Guid("DC188E62-B202-11D1-A4B6-00A024A3A678")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class DgnStringsClass : IDgnStrings, DgnStrings, IEnumerable
@@ -26,7 +26,7 @@ namespace Interop.DNSSDK
         public virtual extern void Clear();
 
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
     }

@@ -11,7 +11,7 @@ namespace Interop.DNSSDK
 
     [Guid("3538B8D4-924A-11D1-9B43-00609720FF2C")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("Interop.DNSSDK._DDgnVTxtEvents\0\0")]
     [ComImport()]
     public class DgnVoiceTxtClass : IDgnVoiceTxt, DgnVoiceTxt, _DDgnVTxtEvents_Event

@@ -30,7 +30,7 @@ namespace Interop.DNSSDK
     }
 
     [Guid("FFC42832-955C-11D4-A972-00105A08F708")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface DragonBar
     {
@@ -67,7 +67,7 @@ namespace Interop.DNSSDK
     }
     
     [Guid("2B53FBA1-5456-4D79-AFD7-21EF6DD26B03")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IDgnBar : DNSSDK.DragonBar
     {

@@ -4,7 +4,7 @@ namespace Interop.DNSSDK
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("3E05D700-DC46-404E-8882-2404B6327A64"), TypeLibType(0x10d0)]
+    [ComImport, Guid("3E05D700-DC46-404E-8882-2404B6327A64"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDgnEngineControlAuto6 : IDgnEngineControlAuto5
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
@@ -37,18 +37,18 @@ namespace Interop.DNSSDK
         DgnStrings BaseTopicModels { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(14)]
         IDgnSpeechEngines SpeechEngines { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(15)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(15)]
         void VocabularyBuilder([MarshalAs(UnmanagedType.BStr), In] string CommandLine);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x10)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10)]
         void AudioSetupWizard([MarshalAs(UnmanagedType.BStr), In] string CommandLine);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x11)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x11)]
         void GeneralTraining([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
         [DispId(0x12)]
         bool AudioSetupComplete { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12)] get; }
         [DispId(0x13)]
         bool SpeakerCalibrated { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x13)] get; }
         [DispId(20)]
-        int SpeakerTrainingTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(20)] get; }
+        int SpeakerTrainingTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(20)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x15)]
         void GetToolsVersion([In, Out] ref short MajorNum, [In, Out] ref short MinorNum, [Out, In] ref short BuildNum);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x16)]
@@ -59,9 +59,9 @@ namespace Interop.DNSSDK
         bool get_GlobalDictation([MarshalAs(UnmanagedType.Struct), Optional, In] object hWndApp);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x18)]
         void set_GlobalDictation([MarshalAs(UnmanagedType.Struct), Optional, In] object hWndApp, [In] bool Enable);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x19), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x19), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void NewCommandWizard([In] int hWndParent);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1a), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EditCommandWizard([In] int hWndParent);
         [DispId(0x1b)]
         bool SpeakerModified { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1b)] get; }
@@ -74,28 +74,28 @@ namespace Interop.DNSSDK
         void SpeakerTopicSelect([MarshalAs(UnmanagedType.BStr), In] string Speaker, [MarshalAs(UnmanagedType.BStr), In] string Topic);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1f), SpecialName]
         void set_GlobalDictationWindowClassSet([MarshalAs(UnmanagedType.BStr), In] string WindowClass, [In] bool p1);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x3e8)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e8)]
         void LogMessage([MarshalAs(UnmanagedType.BStr), In] string MessageString);
         [DispId(0x3e9)]
-        object ISRCentral { [DispId(0x3e9), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x3ea), SpecialName]
+        object ISRCentral { [DispId(0x3e9), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3ea), SpecialName]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_EngineParam([In, MarshalAs(UnmanagedType.BStr)] string RegName, [In, MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [In, MarshalAs(UnmanagedType.BStr)] string ValueName);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3ea), TypeLibFunc((short) 0x40), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3ea), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         void set_EngineParam([In, MarshalAs(UnmanagedType.BStr)] string RegName, [In, MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [In, MarshalAs(UnmanagedType.BStr)] string ValueName, [MarshalAs(UnmanagedType.BStr), In] string Value);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x3eb), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3eb), SpecialName]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_RecogParam([MarshalAs(UnmanagedType.BStr), In] string Name);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x3eb), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3eb), SpecialName]
         void set_RecogParam([MarshalAs(UnmanagedType.BStr), In] string Name, [MarshalAs(UnmanagedType.BStr), In] string Value);
         [DispId(100)]
         DgnEngineUIConstants EngineUI { [DispId(100), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(100), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x65)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x65)]
         void AudioPushCLSID([MarshalAs(UnmanagedType.BStr), In] string clsid, [In] bool AutoPop, [MarshalAs(UnmanagedType.IUnknown), Out, In] ref object ppIUnkAudioFile, [Out, In] ref int Key);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x66), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x66), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AudioPop([In] int Key);
         [DispId(0x67)]
-        int AudioQuery { [TypeLibFunc((short) 0x40), DispId(0x67), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        int AudioQuery { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x67), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), SpecialName]
         bool get_SpeakerTrained([MarshalAs(UnmanagedType.Struct), In] object Reserved);
         [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -130,7 +130,7 @@ namespace Interop.DNSSDK
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd1)]
         void SpeakerExport([In, MarshalAs(UnmanagedType.BStr)] string SpeakerName, [In, MarshalAs(UnmanagedType.BStr)] string DestinationDirectory, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Flags);
         [DispId(210)]
-        string SpeakerDirectory { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(210)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(210)] [param: MarshalAs(UnmanagedType.BStr), In] set; }
+        string SpeakerDirectory { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(210)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(210)] [param: MarshalAs(UnmanagedType.BStr), In] set; }
         [return: MarshalAs(UnmanagedType.Interface)]
         [SpecialName, DispId(0xd3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         DgnStrings get_SpeakersInDirectory([In, MarshalAs(UnmanagedType.BStr)] string SpeakerDirectoryPath);

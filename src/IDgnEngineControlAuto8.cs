@@ -6,7 +6,7 @@ namespace Interop.DNSSDK
 {
 	[Guid("F1E5FCC5-ABF8-46BB-9F9A-389C4980282D")]
 	[ComImport]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface IDgnEngineControlAuto8 : IDgnEngineControlAuto7
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -111,18 +111,18 @@ namespace Interop.DNSSDK
 			get;
 		}
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(15)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void VocabularyBuilder([In][MarshalAs(UnmanagedType.BStr)] string CommandLine);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(16)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void AudioSetupWizard([In][MarshalAs(UnmanagedType.BStr)] string CommandLine);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(17)]
 		void GeneralTraining([In][MarshalAs(UnmanagedType.BStr)] string CommandLine);
 
@@ -146,7 +146,7 @@ namespace Interop.DNSSDK
 		int SpeakerTrainingTime
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(20)]
 			get;
 		}
@@ -176,12 +176,12 @@ namespace Interop.DNSSDK
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void set_GlobalDictation([In][Optional][MarshalAs(UnmanagedType.Struct)] object hWndApp, [In] bool Enable);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(25)]
 		void NewCommandWizard([In] int hWndParent);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(26)]
 		void EditCommandWizard([In] int hWndParent);
@@ -212,7 +212,7 @@ namespace Interop.DNSSDK
 		void set_GlobalDictationWindowClassSet([In][MarshalAs(UnmanagedType.BStr)] string WindowClass, [In] bool p1);
 
 		[DispId(1000)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void LogMessage([In][MarshalAs(UnmanagedType.BStr)] string MessageString);
 
@@ -221,29 +221,29 @@ namespace Interop.DNSSDK
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1001)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.IUnknown)]
 			get;
 		}
 
 		[DispId(1002)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string get_EngineParam([In][MarshalAs(UnmanagedType.BStr)] string RegName, [In][MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [In][MarshalAs(UnmanagedType.BStr)] string ValueName);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1002)]
 		void set_EngineParam([In][MarshalAs(UnmanagedType.BStr)] string RegName, [In][MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [In][MarshalAs(UnmanagedType.BStr)] string ValueName, [In][MarshalAs(UnmanagedType.BStr)] string Value);
 
 		[DispId(1003)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string get_RecogParam([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1003)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void set_RecogParam([In][MarshalAs(UnmanagedType.BStr)] string Name, [In][MarshalAs(UnmanagedType.BStr)] string Value);
@@ -260,21 +260,21 @@ namespace Interop.DNSSDK
 			set;
 		}
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(101)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AudioPushCLSID([In][MarshalAs(UnmanagedType.BStr)] string clsid, [In] bool AutoPop, [In][Out][MarshalAs(UnmanagedType.IUnknown)] ref object ppIUnkAudioFile, [In][Out] ref int Key);
 
 		[DispId(102)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void AudioPop([In] int Key);
 
 		[DispId(103)]
 		int AudioQuery
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(103)]
 			get;
 		}
@@ -366,7 +366,7 @@ namespace Interop.DNSSDK
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[DispId(210)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]

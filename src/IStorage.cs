@@ -5,7 +5,7 @@ namespace Interop.DNSSDK
     
     
     [Guid("0000000B-0000-0000-C000-000000000046")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface IStorage
     {
@@ -42,7 +42,7 @@ namespace Interop.DNSSDK
     }
     
     [Guid("0000000C-0000-0000-C000-000000000046")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface IStream : ISequentialStream
     {

@@ -4,7 +4,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-[ComImport, Guid("77F566D1-94A5-11D4-A971-00105A08F708"), TypeLibType((short) 0x10d0)]
+[ComImport, Guid("77F566D1-94A5-11D4-A971-00105A08F708"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 public interface IDgnEngineControlAuto3 : IDgnEngineControlAuto2
 {
     [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -35,18 +35,18 @@ public interface IDgnEngineControlAuto3 : IDgnEngineControlAuto2
     DgnStrings BaseTopicModels { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     [DispId(14)]
     IDgnSpeechEngines SpeechEngines { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-    [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
     void VocabularyBuilder([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
-    [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]
     void AudioSetupWizard([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
-    [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
     void GeneralTraining([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
     [DispId(0x12)]
     bool AudioSetupComplete { [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)] get; }
     [DispId(0x13)]
     bool SpeakerCalibrated { [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall)] get; }
     [DispId(20)]
-    int SpeakerTrainingTime { [TypeLibFunc((short) 0x40), DispId(20), MethodImpl(MethodImplOptions.InternalCall)] get; }
+    int SpeakerTrainingTime { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(20), MethodImpl(MethodImplOptions.InternalCall)] get; }
     [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall)]
     void GetToolsVersion([In, Out] ref short MajorNum, [In, Out] ref short MinorNum, [In, Out] ref short BuildNum);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16)]
@@ -57,9 +57,9 @@ public interface IDgnEngineControlAuto3 : IDgnEngineControlAuto2
     bool get_GlobalDictation([In, Optional, MarshalAs(UnmanagedType.Struct)] object hWndApp);
     [DispId(0x18), MethodImpl(MethodImplOptions.InternalCall)]
     void set_GlobalDictation([In, Optional, MarshalAs(UnmanagedType.Struct)] object hWndApp, [In] bool Enable);
-    [DispId(0x19), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(0x19), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
     void NewCommandWizard([In] int hWndParent);
-    [DispId(0x1a), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(0x1a), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
     void EditCommandWizard([In] int hWndParent);
     [DispId(0x1b)]
     bool SpeakerModified { [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -72,28 +72,28 @@ public interface IDgnEngineControlAuto3 : IDgnEngineControlAuto2
     void SpeakerTopicSelect([In, MarshalAs(UnmanagedType.BStr)] string Speaker, [In, MarshalAs(UnmanagedType.BStr)] string Topic);
     [DispId(0x1f), MethodImpl(MethodImplOptions.InternalCall)]
     void set_GlobalDictationWindowClassSet([In, MarshalAs(UnmanagedType.BStr)] string WindowClass, [In] bool p1);
-    [DispId(0x3e8), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(0x3e8), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
     void LogMessage([In, MarshalAs(UnmanagedType.BStr)] string MessageString);
     [DispId(0x3e9)]
-    object ISRCentral { [DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
-    [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea), TypeLibFunc((short) 0x40)]
+    object ISRCentral { [DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea), TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string get_EngineParam([In, MarshalAs(UnmanagedType.BStr)] string RegName, [In, MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [In, MarshalAs(UnmanagedType.BStr)] string ValueName);
-    [TypeLibFunc((short) 0x40), DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)]
     void set_EngineParam([In, MarshalAs(UnmanagedType.BStr)] string RegName, [In, MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [In, MarshalAs(UnmanagedType.BStr)] string ValueName, [In, MarshalAs(UnmanagedType.BStr)] string Value);
-    [DispId(0x3eb), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(0x3eb), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string get_RecogParam([In, MarshalAs(UnmanagedType.BStr)] string Name);
-    [DispId(0x3eb), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+    [DispId(0x3eb), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void set_RecogParam([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string Value);
     [DispId(100)]
     DgnEngineUIConstants EngineUI { [DispId(100), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(100), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
-    [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x65)]
+    [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x65)]
     void AudioPushCLSID([In, MarshalAs(UnmanagedType.BStr)] string clsid, [In] bool AutoPop, [In, Out, MarshalAs(UnmanagedType.IUnknown)] ref object ppIUnkAudioFile, [In, Out] ref int Key);
-    [DispId(0x66), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+    [DispId(0x66), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void AudioPop([In] int Key);
     [DispId(0x67)]
-    int AudioQuery { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x67), TypeLibFunc((short) 0x40)] get; }
+    int AudioQuery { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x67), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
     [DispId(0x68), MethodImpl(MethodImplOptions.InternalCall)]
     bool get_SpeakerTrained([In, MarshalAs(UnmanagedType.Struct)] object Reserved);
     [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall)]

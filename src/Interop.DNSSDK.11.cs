@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("03477AD1-5963-4335-9A83-D593CF3CDA5B")]
-[TypeLibType((short) 4304)]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 public interface IDgnEngineControlAuto5 : IDgnEngineControlAuto4
 {
   [DispId(1)]
@@ -113,17 +113,17 @@ public interface IDgnEngineControlAuto5 : IDgnEngineControlAuto4
 
   [DispId(15)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   void VocabularyBuilder([MarshalAs(UnmanagedType.BStr), In] string CommandLine);
 
   [DispId(16)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   void AudioSetupWizard([MarshalAs(UnmanagedType.BStr), In] string CommandLine);
 
   [DispId(17)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   void GeneralTraining([MarshalAs(UnmanagedType.BStr), In] string CommandLine);
 
   [DispId(18)]
@@ -147,7 +147,7 @@ public interface IDgnEngineControlAuto5 : IDgnEngineControlAuto4
   {
     [DispId(20)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short) 64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     get;
   }
 
@@ -178,12 +178,12 @@ public interface IDgnEngineControlAuto5 : IDgnEngineControlAuto4
 
   [DispId(25)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   void NewCommandWizard([In] int hWndParent);
 
   [DispId(26)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   void EditCommandWizard([In] int hWndParent);
 
   [DispId(27)]
@@ -213,7 +213,7 @@ public interface IDgnEngineControlAuto5 : IDgnEngineControlAuto4
 
   [DispId(1000)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   void LogMessage([MarshalAs(UnmanagedType.BStr), In] string MessageString);
 
   [DispId(1001)]
@@ -221,31 +221,31 @@ public interface IDgnEngineControlAuto5 : IDgnEngineControlAuto4
   {
     [DispId(1001)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short) 64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [return: MarshalAs(UnmanagedType.IUnknown)]
     get;
   }
 
   [DispId(1002)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [return: MarshalAs(UnmanagedType.BStr)]
   string get_EngineParam([MarshalAs(UnmanagedType.BStr), In] string RegName, [MarshalAs(UnmanagedType.BStr), In] string UserOrAppName, [MarshalAs(UnmanagedType.BStr), In] string ValueName);
 
   [DispId(1002)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   void set_EngineParam([MarshalAs(UnmanagedType.BStr), In] string RegName, [MarshalAs(UnmanagedType.BStr), In] string UserOrAppName, [MarshalAs(UnmanagedType.BStr), In] string ValueName, [MarshalAs(UnmanagedType.BStr), In] string Value);
 
   [DispId(1003)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [return: MarshalAs(UnmanagedType.BStr)]
   string get_RecogParam([MarshalAs(UnmanagedType.BStr), In] string Name);
 
   [DispId(1003)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   void set_RecogParam([MarshalAs(UnmanagedType.BStr), In] string Name, [MarshalAs(UnmanagedType.BStr), In] string Value);
 
   [DispId(100)]
@@ -262,12 +262,12 @@ public interface IDgnEngineControlAuto5 : IDgnEngineControlAuto4
 
   [DispId(101)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   void AudioPushCLSID([MarshalAs(UnmanagedType.BStr), In] string clsid, [In] bool AutoPop, [MarshalAs(UnmanagedType.IUnknown), In, Out] ref object ppIUnkAudioFile, [In] [Out] ref int Key);
 
   [DispId(102)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short) 64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   void AudioPop([In] int Key);
 
   [DispId(103)]
@@ -275,7 +275,7 @@ public interface IDgnEngineControlAuto5 : IDgnEngineControlAuto4
   {
     [DispId(103)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short) 64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     get;
   }
 
@@ -367,7 +367,7 @@ public interface IDgnEngineControlAuto5 : IDgnEngineControlAuto4
     get;
     [DispId(210)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short) 1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [param: In]
     [param: MarshalAs(UnmanagedType.BStr)]
     set;

@@ -5,7 +5,7 @@ namespace Interop.DNSSDK
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("F2BFF0AD-8B2D-42D5-8F00-D2BE9B946D55"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("F2BFF0AD-8B2D-42D5-8F00-D2BE9B946D55"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDgnEngineControlAuto7 : IDgnEngineControlAuto6
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -36,18 +36,18 @@ namespace Interop.DNSSDK
         DgnStrings BaseTopicModels { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(14)]
         IDgnSpeechEngines SpeechEngines { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
         void VocabularyBuilder([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x10)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10)]
         void AudioSetupWizard([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
         void GeneralTraining([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
         [DispId(0x12)]
         bool AudioSetupComplete { [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x13)]
         bool SpeakerCalibrated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)] get; }
         [DispId(20)]
-        int SpeakerTrainingTime { [DispId(20), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int SpeakerTrainingTime { [DispId(20), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall)]
         void GetToolsVersion([In, Out] ref short MajorNum, [Out, In] ref short MinorNum, [Out, In] ref short BuildNum);
         [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall)]
@@ -58,9 +58,9 @@ namespace Interop.DNSSDK
         bool get_GlobalDictation([In, Optional, MarshalAs(UnmanagedType.Struct)] object hWndApp);
         [SpecialName, DispId(0x18), MethodImpl(MethodImplOptions.InternalCall)]
         void set_GlobalDictation([In, Optional, MarshalAs(UnmanagedType.Struct)] object hWndApp, [In] bool Enable);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x19)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x19)]
         void NewCommandWizard([In] int hWndParent);
-        [TypeLibFunc(0x40), DispId(0x1a), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x1a), MethodImpl(MethodImplOptions.InternalCall)]
         void EditCommandWizard([In] int hWndParent);
         [DispId(0x1b)]
         bool SpeakerModified { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)] get; }
@@ -73,28 +73,28 @@ namespace Interop.DNSSDK
         void SpeakerTopicSelect([In, MarshalAs(UnmanagedType.BStr)] string Speaker, [In, MarshalAs(UnmanagedType.BStr)] string Topic);
         [DispId(0x1f), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_GlobalDictationWindowClassSet([In, MarshalAs(UnmanagedType.BStr)] string WindowClass, [In] bool p1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x3e8)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e8)]
         void LogMessage([In, MarshalAs(UnmanagedType.BStr)] string MessageString);
         [DispId(0x3e9)]
-        object ISRCentral { [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x3ea), SpecialName]
+        object ISRCentral { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3ea), SpecialName]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_EngineParam([In, MarshalAs(UnmanagedType.BStr)] string RegName, [In, MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [MarshalAs(UnmanagedType.BStr), In] string ValueName);
-        [SpecialName, DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [SpecialName, DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_EngineParam([In, MarshalAs(UnmanagedType.BStr)] string RegName, [MarshalAs(UnmanagedType.BStr), In] string UserOrAppName, [MarshalAs(UnmanagedType.BStr), In] string ValueName, [In, MarshalAs(UnmanagedType.BStr)] string Value);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x3eb)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x3eb)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_RecogParam([In, MarshalAs(UnmanagedType.BStr)] string Name);
-        [TypeLibFunc(0x40), SpecialName, DispId(0x3eb), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0x3eb), MethodImpl(MethodImplOptions.InternalCall)]
         void set_RecogParam([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string Value);
         [DispId(100)]
         DgnEngineUIConstants EngineUI { [DispId(100), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(100), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
-        [TypeLibFunc(0x40), DispId(0x65), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x65), MethodImpl(MethodImplOptions.InternalCall)]
         void AudioPushCLSID([In, MarshalAs(UnmanagedType.BStr)] string clsid, [In] bool AutoPop, [MarshalAs(UnmanagedType.IUnknown), Out, In] ref object ppIUnkAudioFile, [Out, In] ref int Key);
-        [TypeLibFunc(0x40), DispId(0x66), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x66), MethodImpl(MethodImplOptions.InternalCall)]
         void AudioPop([In] int Key);
         [DispId(0x67)]
-        int AudioQuery { [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x67)] get; }
+        int AudioQuery { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x67)] get; }
         [SpecialName, DispId(0x68), MethodImpl(MethodImplOptions.InternalCall)]
         bool get_SpeakerTrained([In, MarshalAs(UnmanagedType.Struct)] object Reserved);
         [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall)]
@@ -129,7 +129,7 @@ namespace Interop.DNSSDK
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd1)]
         void SpeakerExport([In, MarshalAs(UnmanagedType.BStr)] string SpeakerName, [MarshalAs(UnmanagedType.BStr), In] string DestinationDirectory, [MarshalAs(UnmanagedType.Struct), In, Optional] object Flags);
         [DispId(210)]
-        string SpeakerDirectory { [MethodImpl(MethodImplOptions.InternalCall), DispId(210)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall), DispId(210)] [param: MarshalAs(UnmanagedType.BStr), In] set; }
+        string SpeakerDirectory { [MethodImpl(MethodImplOptions.InternalCall), DispId(210)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(210)] [param: MarshalAs(UnmanagedType.BStr), In] set; }
         [DispId(0xd3), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         DgnStrings get_SpeakersInDirectory([In, MarshalAs(UnmanagedType.BStr)] string SpeakerDirectoryPath);

@@ -5,7 +5,7 @@ namespace Interop.DNSSDK
     
     
     [ComImport()]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("607FC1B1-70AE-11D1-A49F-00A024A3A678")]
     public interface IDgnVoiceCmdAuto
     {
@@ -19,11 +19,11 @@ namespace Interop.DNSSDK
         
         [DispId(0x60010002)]
         bool Awake {
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(0x60010002)]
             get;
             [DispId(0x60010002)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }
@@ -31,9 +31,9 @@ namespace Interop.DNSSDK
         [DispId(0x60010004)]
         int CommandSpoken {
             [DispId(0x60010004)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(0x60010004)]
             [param: In()]
             set;
@@ -50,18 +50,18 @@ namespace Interop.DNSSDK
         
         [DispId(8)]
         bool UseAltListSeparator {
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(8)]
             get;
             [DispId(8)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }
         
         [DispId(1000)]
         object IVoiceCmd {
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1000)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
@@ -70,14 +70,14 @@ namespace Interop.DNSSDK
         [DispId(1001)]
         object LastResults {
             [DispId(1001)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
         }
     }
     
     [ComImport()]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("E738FEF8-9EAD-4A15-8ED2-63060278BD72")]
     public interface IDgnVoiceCommand : IDgnVoiceCmdAuto
     {
@@ -101,7 +101,7 @@ namespace Interop.DNSSDK
     
     [ComImport()]
     [Guid("AC46BCB8-5766-4EBC-A368-54A51D1D8355")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDgnVoiceMenu : IVMenuAuto2
     {
         
@@ -152,7 +152,7 @@ namespace Interop.DNSSDK
         
         [DispId(1000)]
         object IVCmdMenu {
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1000)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
@@ -174,7 +174,7 @@ namespace Interop.DNSSDK
     
     [ComImport()]
     [Guid("3538B8D3-924A-11D1-9B43-00609720FF2C")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDgnVoiceTxt
     {
         
@@ -204,7 +204,7 @@ namespace Interop.DNSSDK
     }
     
     [ComImport()]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("0000000D-0000-0000-C000-000000000046")]
     public interface IEnumSTATSTG
     {
@@ -219,7 +219,7 @@ namespace Interop.DNSSDK
     }
     
     [ComImport()]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("0C733A30-2A1C-11CE-ADE5-00AA0044773D")]
     public interface ISequentialStream
     {

@@ -4,7 +4,7 @@ namespace Interop.DNSSDK
     using System;
     
     
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("5C486350-2F92-11D1-A47C-00A024A3A678")]
     [ComImport()]
     public interface IVMenuAuto
@@ -63,7 +63,7 @@ namespace Interop.DNSSDK
         {
             [DispId(1000)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -71,7 +71,7 @@ namespace Interop.DNSSDK
         void SetSpecialGrammar([In()] bool Active);
     }
     
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("327E0B45-A4B6-4630-BF76-571A14C86EFD")]
     [ComImport()]
     public interface IVMenuAuto2 : IVMenuAuto
@@ -130,7 +130,7 @@ namespace Interop.DNSSDK
         {
             [DispId(1000)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         

@@ -578,14 +578,14 @@ namespace Interop.DNSSDK
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1000)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
         }
         [DispId(1001)]
         object LastResults
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1001)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
@@ -749,7 +749,7 @@ namespace Interop.DNSSDK
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1000)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
         }
@@ -757,7 +757,7 @@ namespace Interop.DNSSDK
         [DispId(1001)]
         new object LastResults
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1001)]
             [return: MarshalAs(UnmanagedType.IUnknown)]

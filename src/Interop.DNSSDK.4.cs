@@ -4,7 +4,7 @@ namespace Interop.DNSSDK
     using System.Runtime.InteropServices;
 
     [Guid("30405790-D277-11D3-A6F6-00105AC979CC")]
-    [TypeLibType((short) 0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDgnDictEditAuto3 : IDgnDictEditAuto2
     {
@@ -35,9 +35,9 @@ namespace Interop.DNSSDK
         [DispId(13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void PlaybackBrake();
         [DispId(0x3e8)]
-        object IVoiceDictation { [TypeLibFunc((short) 0x40), DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+        object IVoiceDictation { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
         [DispId(0x3e9)]
-        object LastResults { [DispId(0x3e9), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+        object LastResults { [DispId(0x3e9), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
         [DispId(100)]
         bool Transcribing { [DispId(100), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -65,7 +65,7 @@ namespace Interop.DNSSDK
     }
 
     [Guid("10BB8C57-A6B6-11D4-A973-00105A08F708")]
-    [TypeLibType((short) 0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDgnDictEditAuto4 : IDgnDictEditAuto3
     {
@@ -96,9 +96,9 @@ namespace Interop.DNSSDK
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)]
         void PlaybackBrake();
         [DispId(0x3e8)]
-        object IVoiceDictation { [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+        object IVoiceDictation { [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
         [DispId(0x3e9)]
-        object LastResults { [TypeLibFunc((short) 0x40), DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+        object LastResults { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
         [DispId(100)]
         bool Transcribing { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(100)] get; }
         [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -288,7 +288,7 @@ namespace Interop.DNSSDK
     /// IDgnDictationSourceConstantsCollection Interface
     /// </summary>
     [Guid("6612de80-7c11-4aac-8d0f-6fdd5f31165e")]
-    [TypeLibType(((short)4288))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IDgnDictationSourceConstantsCollection : System.Collections.IEnumerable
     {
@@ -315,7 +315,7 @@ namespace Interop.DNSSDK
             get;
         }
         
-        [TypeLibFunc(((short)1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler," +

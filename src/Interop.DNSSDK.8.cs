@@ -2,7 +2,7 @@ namespace Interop.DNSSDK
 {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8D5CCCD6-C981-41EB-8B77-56D75960659F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDgnEditDictation : Interop.DNSSDK.IDgnDictEditAuto6
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]

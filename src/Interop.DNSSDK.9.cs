@@ -20,11 +20,11 @@ namespace Interop.DNSSDK
         void TopicCreate([In, MarshalAs(UnmanagedType.BStr)] string Speaker, [In, MarshalAs(UnmanagedType.BStr)] string Topic, [In, MarshalAs(UnmanagedType.BStr)] string TopicBasedOn);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         void TopicDelete([In, MarshalAs(UnmanagedType.BStr)] string Speaker, [In, MarshalAs(UnmanagedType.BStr)] string Topic);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(15)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(15)]
         void VocabularyBuilder([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x10)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10)]
         void AudioSetupWizard([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x11)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x11)]
         void GeneralTraining([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x15)]
         void GetToolsVersion([In, Out] ref short MajorNum, [In, Out] ref short MinorNum, [In, Out] ref short BuildNum);
@@ -34,9 +34,9 @@ namespace Interop.DNSSDK
         bool get_GlobalDictation([In, Optional, MarshalAs(UnmanagedType.Struct)] object hWndApp);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18), SpecialName]
         void set_GlobalDictation([In, Optional, MarshalAs(UnmanagedType.Struct)] object hWndApp, [In] bool Enable);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x19)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x19)]
         void NewCommandWizard([In] int hWndParent);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EditCommandWizard([In] int hWndParent);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c)]
         void EngineSelect([In, MarshalAs(UnmanagedType.Interface)] IDgnSpeechEngine Engine);
@@ -47,21 +47,21 @@ namespace Interop.DNSSDK
         void SpeakerTopicSelect([In, MarshalAs(UnmanagedType.BStr)] string Speaker, [In, MarshalAs(UnmanagedType.BStr)] string Topic);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f), SpecialName]
         void set_GlobalDictationWindowClassSet([In, MarshalAs(UnmanagedType.BStr)] string WindowClass, [In] bool p1);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e8), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e8), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LogMessage([In, MarshalAs(UnmanagedType.BStr)] string MessageString);
         [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea), TypeLibFunc(0x40), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         string get_EngineParam([In, MarshalAs(UnmanagedType.BStr)] string RegName, [In, MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [In, MarshalAs(UnmanagedType.BStr)] string ValueName);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x3ea), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x3ea), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_EngineParam([In, MarshalAs(UnmanagedType.BStr)] string RegName, [In, MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [In, MarshalAs(UnmanagedType.BStr)] string ValueName, [In, MarshalAs(UnmanagedType.BStr)] string Value);
         [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3eb), SpecialName, TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3eb), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
         string get_RecogParam([In, MarshalAs(UnmanagedType.BStr)] string Name);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3eb), TypeLibFunc(0x40), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3eb), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         void set_RecogParam([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string Value);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x65), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x65), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AudioPushCLSID([In, MarshalAs(UnmanagedType.BStr)] string clsid, [In] bool AutoPop, [In, Out, MarshalAs(UnmanagedType.IUnknown)] ref object ppIUnkAudioFile, [In, Out] ref int Key);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x66)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x66)]
         void AudioPop([In] int Key);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68), SpecialName]
         bool get_SpeakerTrained([In, MarshalAs(UnmanagedType.Struct)] object Reserved);
@@ -171,11 +171,11 @@ namespace Interop.DNSSDK
         void TrainWordsFromFile([In, MarshalAs(UnmanagedType.BStr)] string WavFileName, [In, MarshalAs(UnmanagedType.BStr)] string PhraseWrittenForm);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xff)]
         double GetWaveFileSNR([In, MarshalAs(UnmanagedType.BStr)] string WaveFile);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x100), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x100), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AudioSourcePushDataEx([In] byte[] Buffer, [In] bool EndOfData);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x101), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x101), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LogMsg([In] _FILETIME ftEventMomentUTC, [In] long llCPUtimestamp, [In] uint dwProcessID, [In] uint dwThreadID, [In, MarshalAs(UnmanagedType.BStr)] string MessageString);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x102), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x102), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LogMsgFromCsharp([In] long i64EventMomentUTC, [In] long llCPUtimestamp, [In] uint dwProcessID, [In] uint dwThreadID, [In, MarshalAs(UnmanagedType.BStr)] string MessageString);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x103)]
         void ExportMyCommands([In, MarshalAs(UnmanagedType.BStr)] string FileName);

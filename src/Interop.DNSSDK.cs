@@ -211,7 +211,7 @@ namespace Interop.DNSSDK
         dgndlgAudioSetupWizard = 1,
         dgndlgGeneralTraining = 2,
         dgndlgVocabularyBuilder = 3,
-        [System.Runtime.InteropServices.TypeLibVar((short)0x0040)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         dgndlgVocBuilder = 3,
         dgndlgSpeakerNew = 6,
         dgndlgSpeakerOpen = 7,

@@ -3,7 +3,7 @@ namespace Interop.DNSSDK
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[ComImport(), TypeLibType(4304), Guid("209EEC10-B18B-11D4-A722-00105AC979CC")]
+	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("209EEC10-B18B-11D4-A722-00105AC979CC")]
 	public interface IDgnEngineControlAuto4 : IDgnEngineControlAuto3
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -75,11 +75,11 @@ namespace Interop.DNSSDK
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(15), TypeLibFunc(0x40)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(15), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void VocabularyBuilder([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x10), TypeLibFunc(0x40)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x10), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void AudioSetupWizard([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x11), TypeLibFunc(0x40)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x11), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void GeneralTraining([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
 		[DispId(0x12)]
 		bool AudioSetupComplete
@@ -96,7 +96,7 @@ namespace Interop.DNSSDK
 		[DispId(20)]
 		int SpeakerTrainingTime
 		{
-			[MethodImpl(MethodImplOptions.InternalCall), DispId(20), TypeLibFunc(0x40)]
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(20), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x15)]
@@ -114,9 +114,9 @@ namespace Interop.DNSSDK
 		bool get_GlobalDictation([In, Optional, MarshalAs(UnmanagedType.Struct)] object hWndApp);
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x18)]
 		void set_GlobalDictation([In, Optional, MarshalAs(UnmanagedType.Struct)] object hWndApp, [In] bool Enable);
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x19)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x19)]
 		void NewCommandWizard([In] int hWndParent);
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x1a)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x1a)]
 		void EditCommandWizard([In] int hWndParent);
 		[DispId(0x1b)]
 		bool SpeakerModified
@@ -133,24 +133,24 @@ namespace Interop.DNSSDK
 		void SpeakerTopicSelect([In, MarshalAs(UnmanagedType.BStr)] string Speaker, [In, MarshalAs(UnmanagedType.BStr)] string Topic);
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x1f)]
 		void set_GlobalDictationWindowClassSet([In, MarshalAs(UnmanagedType.BStr)] string WindowClass, [In] bool p1);
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e8), TypeLibFunc(0x40)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e8), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void LogMessage([In, MarshalAs(UnmanagedType.BStr)] string MessageString);
 		[DispId(0x3e9)]
 		object ISRCentral
 		{
-			[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x3e9)]
+			[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e9)]
 			[return: MarshalAs(UnmanagedType.IUnknown)]
 			get;
 		}
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x3ea), SpecialName]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3ea), SpecialName]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string get_EngineParam([In, MarshalAs(UnmanagedType.BStr)] string RegName, [In, MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [In, MarshalAs(UnmanagedType.BStr)] string ValueName);
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea), TypeLibFunc(0x40), SpecialName]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
 		void set_EngineParam([In, MarshalAs(UnmanagedType.BStr)] string RegName, [In, MarshalAs(UnmanagedType.BStr)] string UserOrAppName, [In, MarshalAs(UnmanagedType.BStr)] string ValueName, [In, MarshalAs(UnmanagedType.BStr)] string Value);
-		[DispId(0x3eb), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+		[DispId(0x3eb), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string get_RecogParam([In, MarshalAs(UnmanagedType.BStr)] string Name);
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), SpecialName, DispId(0x3eb)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0x3eb)]
 		void set_RecogParam([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string Value);
 		[DispId(100)]
 		DgnEngineUIConstants EngineUI
@@ -161,14 +161,14 @@ namespace Interop.DNSSDK
 			[param: In]
 			set;
 		}
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x65), TypeLibFunc(0x40)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x65), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void AudioPushCLSID([In, MarshalAs(UnmanagedType.BStr)] string clsid, [In] bool AutoPop, [In, Out, MarshalAs(UnmanagedType.IUnknown)] ref object ppIUnkAudioFile, [In, Out] ref int Key);
-		[DispId(0x66), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x66), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
 		void AudioPop([In] int Key);
 		[DispId(0x67)]
 		int AudioQuery
 		{
-			[MethodImpl(MethodImplOptions.InternalCall), DispId(0x67), TypeLibFunc(0x40)]
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(0x67), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 		[SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68)]

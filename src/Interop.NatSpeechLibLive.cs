@@ -4,7 +4,7 @@ namespace Interop.DNSSDK {
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("24884591-B2F3-11D1-A4B7-00A024A3A678")]
     [ComImport()]
     public interface SpeechEngines : System.Collections.IEnumerable {
@@ -24,7 +24,7 @@ namespace Interop.DNSSDK {
         }
         
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         new System.Collections.IEnumerator  GetEnumerator();
@@ -40,25 +40,25 @@ namespace Interop.DNSSDK {
         
         stockmessageNoTTS = 4,
         
-        [TypeLibVar(64)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         stockmessageInternalError = 5,
         
         stockmessageNotImplemented = 6,
         
-        [TypeLibVar(64)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         stockmessageSelectandSayOn = 7,
         
-        [TypeLibVar(64)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         stockmessageSelectandSayOff = 8,
         
-        [TypeLibVar(64)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         stockmessageForceSelectandSayOn = 9,
         
-        [TypeLibVar(64)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         stockmessageForceSelectandSayOff = 10,
     }
     
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("553C9E23-A154-4270-82B5-95A8069F3428")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -139,7 +139,7 @@ namespace Interop.DNSSDK {
     
     [ComEventInterface(typeof(_DDgnAdaptEvents), typeof(_DDgnAdaptEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DDgnAdaptEvents_Event {
         
         event _DDgnAdaptEvents_EFEnrollProgressEventHandler EFEnrollProgress;
@@ -161,7 +161,7 @@ namespace Interop.DNSSDK {
         event _DDgnAdaptEvents_UpgradeProgressEventHandler UpgradeProgress;
     }
     
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("D51E41C0-91F5-11D1-96DC-0080C72FD13C")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -298,7 +298,7 @@ namespace Interop.DNSSDK {
     
     [ComEventInterface(typeof(_DDgnDictCustomEvents), typeof(_DDgnDictCustomEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DDgnDictCustomEvents_Event {
         
         event _DDgnDictCustomEvents_GetChangesEventHandler GetChanges;
@@ -334,7 +334,7 @@ namespace Interop.DNSSDK {
         event _DDgnDictCustomEvents_PhraseRejectedEventHandler PhraseRejected;
     }
     
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("4E3060D0-4FDE-11D1-A491-00A024A3A678")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -439,7 +439,7 @@ namespace Interop.DNSSDK {
     
     [ComEventInterface(typeof(_DDgnDictEditEvents), typeof(_DDgnDictEditEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DDgnDictEditEvents_Event {
         
         event _DDgnDictEditEvents_TextChangedEventHandler TextChanged;
@@ -467,7 +467,7 @@ namespace Interop.DNSSDK {
         event _DDgnDictEditEvents_PhraseHypothesisEventHandler PhraseHypothesis;
     }
     
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("1F6431B7-E963-4594-86FA-605BE876DDE9")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -508,7 +508,7 @@ namespace Interop.DNSSDK {
     
     [ComEventInterface(typeof(_DDgnEFTEvents), typeof(_DDgnEFTEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DDgnEFTEvents_Event {
         
         event _DDgnEFTEvents_ProgressEventHandler Progress;
@@ -521,7 +521,7 @@ namespace Interop.DNSSDK {
     }
     
     [Guid("C2811DE0-BE97-11D1-A572-006008AAC4E2")]
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface _DDgnEngineControlEvents {
@@ -667,7 +667,7 @@ namespace Interop.DNSSDK {
     
     [ComEventInterface(typeof(_DDgnEngineControlEvents), typeof(_DDgnEngineControlEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DDgnEngineControlEvents_Event {
         
         event _DDgnEngineControlEvents_SpeakerChangedEventHandler SpeakerChanged;
@@ -705,7 +705,7 @@ namespace Interop.DNSSDK {
         event _DDgnEngineControlEvents_RecognitionModeChangedEventHandler RecognitionModeChanged;
     }
     
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("F23FBF80-4B4A-11D1-A48F-00A024A3A678")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -732,7 +732,7 @@ namespace Interop.DNSSDK {
     
     [ComEventInterface(typeof(_DDgnMicBtnEvents), typeof(_DDgnMicBtnEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DDgnMicBtnEvents_Event {
         
         event _DDgnMicBtnEvents_MicStateEventHandler MicState;
@@ -740,7 +740,7 @@ namespace Interop.DNSSDK {
         event _DDgnMicBtnEvents_VUMeterEventHandler VUMeter;
     }
     
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("9FA21240-8C71-11D1-A4AF-00A024A3A678")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -773,7 +773,7 @@ namespace Interop.DNSSDK {
     
     [ComEventInterface(typeof(_DDgnVCmdEvents), typeof(_DDgnVCmdEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DDgnVCmdEvents_Event {
         
         event _DDgnVCmdEvents_CommandRecognizeEventHandler CommandRecognize;
@@ -783,7 +783,7 @@ namespace Interop.DNSSDK {
         event _DDgnVCmdEvents_ActionCompleteEventHandler ActionComplete;
     }
     
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("CD311AC2-934C-11D1-9B43-00609720FF2C")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -808,7 +808,7 @@ namespace Interop.DNSSDK {
     
     [ComEventInterface(typeof(_DDgnVTxtEvents), typeof(_DDgnVTxtEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DDgnVTxtEvents_Event {
         
         event _DDgnVTxtEvents_SpeakingStartedEventHandler SpeakingStarted;

@@ -5,7 +5,7 @@ namespace Interop.DNSSDK
     using System.Collections;
     
     
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("18686431-AFD3-11D1-A4B6-00A024A3A678")]
     [ComImport()]
     public interface NowPlayingInfo
@@ -33,7 +33,7 @@ namespace Interop.DNSSDK
         }
     }
     
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("18686430-AFD3-11D1-A4B6-00A024A3A678")]
     [ComImport()]
     public interface NowPlayingInfos : IEnumerable
@@ -55,7 +55,7 @@ namespace Interop.DNSSDK
         }
         
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMa" +
             "rshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();

@@ -4,7 +4,7 @@ namespace Interop.DNSSDK
     using System;
     
     
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("24884593-B2F3-11D1-A4B7-00A024A3A678")]
     [ComImport()]
     public interface SpeechEngine
@@ -52,7 +52,7 @@ namespace Interop.DNSSDK
         string ModeID
         {
             [DispId(6)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
