@@ -8,7 +8,6 @@ namespace Interop.DNSSDK {
         private void Init()
         {
             
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid tmpGuid = new System.Guid(new byte[] {
                     0x23,
                     0x9e,
@@ -26,8 +25,7 @@ namespace Interop.DNSSDK {
                     0x9f,
                     0x34,
                     0x28});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

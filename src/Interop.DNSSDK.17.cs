@@ -60,10 +60,8 @@ namespace Interop.DNSSDK
     {
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid tmpguid = new System.Guid(new byte[] { 0xB7, 0x31, 0x64, 0x1F, 0x63, 0xE9, 0x94, 0x45, 0x86, 0xFA, 0x60, 0x5B, 0xE8, 0x76, 0xDD, 0xE9 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -27,9 +27,7 @@ namespace Interop.DNSSDK {
     internal sealed partial class _DDgnMicBtnEvents_EventProvider : _DDgnMicBtnEvents_Event, System.IDisposable {
         private void Init() {
             System.Guid guid = new System.Guid(new byte[] { 128, 191, 63, 242, 74, 75, 209, 17, 164, 143, 0, 160, 36, 163, 166, 120 });
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -177,9 +175,7 @@ namespace Interop.DNSSDK {
     internal sealed partial class _DDgnVCmdEvents_EventProvider : _DDgnVCmdEvents_Event, System.IDisposable {
         private void Init() {
             System.Guid guid = new System.Guid(new byte[] { 64, 18, 162, 159, 113, 140, 209, 17, 164, 175, 0, 160, 36, 163, 166, 120 });
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

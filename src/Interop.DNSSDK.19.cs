@@ -37,10 +37,8 @@ namespace Interop.DNSSDK
     {
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             Guid g = new Guid(new Byte[] { 0xC2, 0x1A, 0x31, 0xCD, 0x4C, 0x93, 0xd1, 0x11, 0x9b, 0x43, 0x00, 0x60, 0x97, 0x20, 0xFF, 0x2C });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -188,10 +186,8 @@ namespace Interop.DNSSDK
     {
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             Guid g = new Guid(new Byte[] { 0xD0, 0x60, 0x30, 0x4E, 0xDE, 0x4F, 0xD1, 0x11, 0xA4, 0x91, 0x00, 0xA0, 0x24, 0xA3, 0xA6, 0x78 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -10,10 +10,8 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
     #region IConnectionPoint-based initialization (generation)
     void Init()
     {
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint icp = null;
         System.Guid g = new System.Guid(new byte[] { 0xC0, 0x41, 0x1E, 0xD5, 0xF5, 0x91, 0xD1, 0x11, 0x96, 0xDC, 0x00, 0x80, 0xC7, 0x2F, 0xD1, 0x3C });
-        m_ConnectionPointContainer.FindConnectionPoint(ref g, out icp);
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)icp;
+        m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     #endregion

@@ -662,7 +662,6 @@ namespace Interop.DNSSDK {
         }
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             System.Guid tempGuid = new System.Guid(new byte[] {
                         224,
                         29,
@@ -680,8 +679,7 @@ namespace Interop.DNSSDK {
                         170,
                         196,
                         226});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
     }
