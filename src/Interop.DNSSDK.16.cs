@@ -39,9 +39,7 @@ namespace Interop.DNSSDK {
                     Init();
                 }
                 _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_EFEnrollProgressDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -98,9 +96,7 @@ namespace Interop.DNSSDK {
                     Init();
                 }
                 _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_AcoProgressDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -157,9 +153,7 @@ namespace Interop.DNSSDK {
                     Init();
                 }
                 _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_VocBldrStartedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -216,9 +210,7 @@ namespace Interop.DNSSDK {
                     Init();
                 }
                 _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_VocBldrProgressDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -275,9 +267,7 @@ namespace Interop.DNSSDK {
                     Init();
                 }
                 _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_VocBldrFinishedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -334,9 +324,7 @@ namespace Interop.DNSSDK {
                     Init();
                 }
                 _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_LmoStartedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -393,9 +381,7 @@ namespace Interop.DNSSDK {
                     Init();
                 }
                 _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_LmoProgressDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -452,9 +438,7 @@ namespace Interop.DNSSDK {
                     Init();
                 }
                 _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_LmoFinishedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -511,9 +495,7 @@ namespace Interop.DNSSDK {
                     Init();
                 }
                 _DDgnAdaptEvents_SinkHelper eventSinkHelper = new _DDgnAdaptEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_UpgradeProgressDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }

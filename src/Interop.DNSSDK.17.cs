@@ -76,10 +76,8 @@ namespace Interop.DNSSDK
                 }
 
                 _DDgnEFTEvents_SinkHelper sinkHelper = new _DDgnEFTEvents_SinkHelper();
-                int cookie;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_ProgressDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -133,10 +131,8 @@ namespace Interop.DNSSDK
                 }
 
                 _DDgnEFTEvents_SinkHelper sinkHelper = new _DDgnEFTEvents_SinkHelper();
-                int cookie;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_ProcessingDoneDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -190,10 +186,8 @@ namespace Interop.DNSSDK
                 }
 
                 _DDgnEFTEvents_SinkHelper sinkHelper = new _DDgnEFTEvents_SinkHelper();
-                int cookie;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_ProcessingFailedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -247,10 +241,8 @@ namespace Interop.DNSSDK
                 }
 
                 _DDgnEFTEvents_SinkHelper sinkHelper = new _DDgnEFTEvents_SinkHelper();
-                int cookie;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnWarningDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }

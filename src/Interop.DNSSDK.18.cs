@@ -36,9 +36,7 @@ namespace Interop.DNSSDK {
             try {
                 if (m_ConnectionPoint == null) Init();
                 _DDgnMicBtnEvents_SinkHelper sink = new _DDgnMicBtnEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sink, out cookie);
-                sink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 sink.m_MicStateDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sink);
             }
@@ -79,9 +77,7 @@ namespace Interop.DNSSDK {
             try {
                 if (m_ConnectionPoint == null) Init();
                 _DDgnMicBtnEvents_SinkHelper sink = new _DDgnMicBtnEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sink, out cookie);
-                sink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 sink.m_VUMeterDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sink);
             }
@@ -184,9 +180,7 @@ namespace Interop.DNSSDK {
             try {
                 if (m_ConnectionPoint == null) Init();
                 _DDgnVCmdEvents_SinkHelper sink = new _DDgnVCmdEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sink, out cookie);
-                sink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 sink.m_CommandRecognizeDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sink);
             }
@@ -227,9 +221,7 @@ namespace Interop.DNSSDK {
             try {
                 if (m_ConnectionPoint == null) Init();
                 _DDgnVCmdEvents_SinkHelper sink = new _DDgnVCmdEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sink, out cookie);
-                sink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 sink.m_CommandOtherDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sink);
             }
@@ -270,9 +262,7 @@ namespace Interop.DNSSDK {
             try {
                 if (m_ConnectionPoint == null) Init();
                 _DDgnVCmdEvents_SinkHelper sink = new _DDgnVCmdEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sink, out cookie);
-                sink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 sink.m_ActionCompleteDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(sink);
             }

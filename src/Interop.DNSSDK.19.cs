@@ -52,9 +52,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnVTxtEvents_SinkHelper helper = new _DDgnVTxtEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SpeakingStartedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -107,9 +105,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnVTxtEvents_SinkHelper helper = new _DDgnVTxtEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SpeakingDoneDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -201,9 +197,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TextChangedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -256,9 +250,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TextSelChangedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -311,9 +303,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PlaybackBeginningDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -366,9 +356,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PlaybackStoppedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -421,9 +409,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PlaybackNowPlayingDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -476,9 +462,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PlaybackNoSpeechDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -531,9 +515,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TranscriptionStoppedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -586,9 +568,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_RecognitionStartingDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -641,9 +621,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_CorrectionStateChangedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -696,9 +674,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DoCorrectionDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -751,9 +727,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_HotKeyHappenedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -806,9 +780,7 @@ namespace Interop.DNSSDK
                     Init();
                 }
                 _DDgnDictEditEvents_SinkHelper helper = new _DDgnDictEditEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PhraseHypothesisDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(helper);
             }

@@ -54,9 +54,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_GetChangesDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -115,9 +113,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_MakeChangesDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -176,9 +172,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_PlaybackBeginningDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -237,9 +231,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_PlaybackStoppedDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -298,9 +290,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_PlaybackNowPlayingDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -359,9 +349,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_PlaybackNoSpeechDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -420,9 +408,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_TranscriptionStoppedDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -481,9 +467,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_CorrectionStateChangedDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -542,9 +526,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_DoCorrectionDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -603,9 +585,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_HotKeyHappenedDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -664,9 +644,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_PhraseHypothesisDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -725,9 +703,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_PlaybackNowPlayingExDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -786,9 +762,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_HiddenBufferStateChangedDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -847,9 +821,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_AudioLengthChangedDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -908,9 +880,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_GetCharacterRectangleDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -969,9 +939,7 @@ internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::Syst
                 Init();
             }
             _DDgnDictCustomEvents_SinkHelper sinkHelper = new _DDgnDictCustomEvents_SinkHelper();
-            int cookie;
-            m_ConnectionPoint.Advise(sinkHelper, out cookie);
-            sinkHelper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_PhraseRejectedDelegate = dlg;
             m_aEventSinkHelpers.Add(sinkHelper);
         }

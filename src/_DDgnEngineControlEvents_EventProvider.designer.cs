@@ -20,9 +20,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SpeakerChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -57,9 +55,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TopicChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -94,9 +90,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DialogClosedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -131,9 +125,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_RecognitionStartingDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -168,9 +160,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_UtteranceBeginDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -205,9 +195,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_UtteranceEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -242,9 +230,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LanguageChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -279,9 +265,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DragonBarStatusChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -316,9 +300,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DragonBarCommandTriggeredDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -353,9 +335,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SpeakerClosingDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -390,9 +370,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MimicDoneDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -427,9 +405,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_AudioSourceMoreDataRequiredDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -464,9 +440,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_AudioSourceEndOfDataDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -501,9 +475,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TrainingStatusChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -538,9 +510,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DragonBarMessageChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -575,9 +545,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DragonBarCompatibilityStatusChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -612,9 +580,7 @@ namespace Interop.DNSSDK {
                     this.Init();
                 }
                 _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_RecognitionModeChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
