@@ -6,14 +6,12 @@ namespace Interop.DNSSDK {
         public void MicState(ref short state) {
             if (m_MicStateDelegate != null) {
                 m_MicStateDelegate.Invoke(ref state);
-                return;
             }
         }
 
         public void VUMeter(ref int level, ref DgnMicVUConstants flags) {
             if (m_VUMeterDelegate != null) {
                 m_VUMeterDelegate.Invoke(ref level, ref flags);
-                return;
             }
         }
 
@@ -43,7 +41,6 @@ namespace Interop.DNSSDK {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
 
         public void remove_MicState(_DDgnMicBtnEvents_MicStateEventHandler eventHandler) {
@@ -69,7 +66,6 @@ namespace Interop.DNSSDK {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
 
         public void add_VUMeter(_DDgnMicBtnEvents_VUMeterEventHandler eventHandler) {
@@ -84,7 +80,6 @@ namespace Interop.DNSSDK {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
 
         public void remove_VUMeter(_DDgnMicBtnEvents_VUMeterEventHandler eventHandler) {
@@ -110,7 +105,6 @@ namespace Interop.DNSSDK {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
 
         public _DDgnMicBtnEvents_EventProvider(object container) : base() {
@@ -142,21 +136,18 @@ namespace Interop.DNSSDK {
         public void CommandRecognize(ref string command, ref int flags, ref string rule, ref DgnStrings results) {
             if (m_CommandRecognizeDelegate != null) {
                 m_CommandRecognizeDelegate.Invoke(ref command, ref flags, ref rule, ref results);
-                return;
             }
         }
 
         public void CommandOther(ref string command, ref string source, ref string target) {
             if (m_CommandOtherDelegate != null) {
                 m_CommandOtherDelegate.Invoke(ref command, ref source, ref target);
-                return;
             }
         }
 
         public void ActionComplete(ref int action, ref bool success) {
             if (m_ActionCompleteDelegate != null) {
                 m_ActionCompleteDelegate.Invoke(ref action, ref success);
-                return;
             }
         }
 
@@ -187,7 +178,6 @@ namespace Interop.DNSSDK {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
 
         public void remove_CommandRecognize(_DDgnVCmdEvents_CommandRecognizeEventHandler eventHandler) {
@@ -213,7 +203,6 @@ namespace Interop.DNSSDK {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
 
         public void add_CommandOther(_DDgnVCmdEvents_CommandOtherEventHandler eventHandler) {
@@ -228,7 +217,6 @@ namespace Interop.DNSSDK {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
 
         public void remove_CommandOther(_DDgnVCmdEvents_CommandOtherEventHandler eventHandler) {
@@ -254,7 +242,6 @@ namespace Interop.DNSSDK {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
 
         public void add_ActionComplete(_DDgnVCmdEvents_ActionCompleteEventHandler eventHandler) {
@@ -269,7 +256,6 @@ namespace Interop.DNSSDK {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
 
         public void remove_ActionComplete(_DDgnVCmdEvents_ActionCompleteEventHandler eventHandler) {
@@ -295,7 +281,6 @@ namespace Interop.DNSSDK {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
 
         public _DDgnVCmdEvents_EventProvider(object container) : base() {
@@ -327,84 +312,72 @@ namespace Interop.DNSSDK {
         public void TextChanged() {
             if (m_TextChangedDelegate != null) {
                 m_TextChangedDelegate.Invoke();
-                return;
             }
         }
 
         public void TextSelChanged() {
             if (m_TextSelChangedDelegate != null) {
                 m_TextSelChangedDelegate.Invoke();
-                return;
             }
         }
 
         public void PlaybackBeginning() {
             if (m_PlaybackBeginningDelegate != null) {
                 m_PlaybackBeginningDelegate.Invoke();
-                return;
             }
         }
 
         public void PlaybackStopped() {
             if (m_PlaybackStoppedDelegate != null) {
                 m_PlaybackStoppedDelegate.Invoke();
-                return;
             }
         }
 
         public void PlaybackNowPlaying(ref IDgnNowPlayingInfos infos) {
             if (m_PlaybackNowPlayingDelegate != null) {
                 m_PlaybackNowPlayingDelegate.Invoke(ref infos);
-                return;
             }
         }
 
         public void PlaybackNoSpeech(ref int start, ref int end) {
             if (m_PlaybackNoSpeechDelegate != null) {
                 m_PlaybackNoSpeechDelegate.Invoke(ref start, ref end);
-                return;
             }
         }
 
         public void TranscriptionStopped() {
             if (m_TranscriptionStoppedDelegate != null) {
                 m_TranscriptionStoppedDelegate.Invoke();
-                return;
             }
         }
 
         public void RecognitionStarting() {
             if (m_RecognitionStartingDelegate != null) {
                 m_RecognitionStartingDelegate.Invoke();
-                return;
             }
         }
 
         public void CorrectionStateChanged(ref int state) {
             if (m_CorrectionStateChangedDelegate != null) {
                 m_CorrectionStateChangedDelegate.Invoke(ref state);
-                return;
             }
         }
 
         public void DoCorrection(ref bool handled, ref DgnDictationCorrectionReasonConstants reason) {
             if (m_DoCorrectionDelegate != null) {
                 m_DoCorrectionDelegate.Invoke(ref handled, ref reason);
-                return;
             }
         }
 
         public void HotKeyHappened(DgnHotKeyHappenedConstants hotKey, ref bool handled) {
             if (m_HotKeyHappenedDelegate != null) {
                 m_HotKeyHappenedDelegate.Invoke(hotKey, ref handled);
-                return;
             }
         }
 
         public void PhraseHypothesis(DgnStrings words) {
             if (m_PhraseHypothesisDelegate != null) {
                 m_PhraseHypothesisDelegate.Invoke(words);
-                return;
             }
         }
 
