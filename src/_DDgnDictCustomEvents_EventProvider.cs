@@ -7,7 +7,7 @@ using System;
 /// </summary>
 internal sealed partial class _DDgnDictCustomEvents_EventProvider : global::System.IDisposable
 {
-    #region IConnectionPoint-based initialization (generation)
+    #region IConnectionPoint-based initialization
     void Init()
     {
         System.Guid g = new System.Guid(new byte[] { 0xC0, 0x41, 0x1E, 0xD5, 0xF5, 0x91, 0xD1, 0x11, 0x96, 0xDC, 0x00, 0x80, 0xC7, 0x2F, 0xD1, 0x3C });

@@ -6,7 +6,6 @@ namespace Interop.DNSSDK
 	[ComImport, Guid("1509D390-D362-11D3-A6F6-00105AC979CC"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IDgnDictEditObsolete2A : IDgnDictEditObsoleteA
 	{
-		#region Method Declaration
 		void Register([In, ComAliasName("Interop.DNSSDK.wireHWND")] ref _RemotableHandle hWndEdit, [In] uint dwFlags, [In] ref Guid riid, [In, MarshalAs(UnmanagedType.IUnknown)] object pNotifySinkIUnknown);
 		void UnRegister();
 		void EnabledGet([In, Out] ref int pbValue);
@@ -21,11 +20,9 @@ namespace Interop.DNSSDK
 		void PlaybackStop();
 		void PlaybackAccel();
 		void PlaybackBrake();
-		#endregion
 
 		void LastResultsGet([In, Out, MarshalAs(UnmanagedType.IUnknown)] ref object ppUnk);
 
-		#region Method Declaration
 		void TranscribingGet([In, Out] ref int pbTranscribing);
 		void TranscribeFile([In, MarshalAs(UnmanagedType.LPStr)] string pszFile);
 		void TranscribeStop();
@@ -33,18 +30,15 @@ namespace Interop.DNSSDK
 		void HwndActivateGet([In, Out, ComAliasName("Interop.DNSSDK.wireHWND")] IntPtr phWnd);
 		void HwndActivateSet([In, ComAliasName("Interop.DNSSDK.wireHWND")] ref _RemotableHandle hWnd);
 		void PlaybackEx([In] uint dwStart, [In] uint dwLength, [In] uint dwFlags);
-		#endregion
 
 		void ActiveTextRangeGet([In, Out] ref uint pdwStart, [In, Out] ref uint pdwLength);
 
-		#region Method Declaration
 		void SessionSave([In, MarshalAs(UnmanagedType.LPStr)] string pszFilename);
 		void SessionLoad([In, MarshalAs(UnmanagedType.LPStr)] string pszFilename, [In] uint dwFlags);
 		void PlaybackSpeedUp([In] uint dwReserved);
 		void PlaybackSlowDown([In] uint dwReserved);
 		void PlaybackSkipAhead([In] uint dwReserved);
 		void PlaybackSkipBack([In] uint dwReserved);
-		#endregion
 	}
 
 }
@@ -53,7 +47,6 @@ namespace Interop.DNSSDK
 	[ComImport, Guid("1509D391-D362-11D3-A6F6-00105AC979CC"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IDgnDictEditObsolete2W : IDgnDictEditObsoleteW
 	{
-		#region Method Declaration
 		void Register([In, ComAliasName("Interop.DNSSDK.wireHWND")] ref _RemotableHandle hWndEdit, [In] uint dwFlags, [In] ref Guid riid, [In, MarshalAs(UnmanagedType.IUnknown)] object pNotifySinkIUnknown);
 		void UnRegister();
 		void EnabledGet([In, Out] ref int pbValue);
@@ -68,11 +61,9 @@ namespace Interop.DNSSDK
 		void PlaybackStop();
 		void PlaybackAccel();
 		void PlaybackBrake();
-		#endregion
 
 		void LastResultsGet([In, Out, MarshalAs(UnmanagedType.IUnknown)] ref object ppUnk);
 
-		#region Method Declaration
 		void TranscribingGet([In, Out] ref int pbTranscribing);
 		void TranscribeFile([In, MarshalAs(UnmanagedType.LPWStr)] string pszFile);
 		void TranscribeStop();
@@ -80,18 +71,15 @@ namespace Interop.DNSSDK
 		void HwndActivateGet([In, Out, ComAliasName("Interop.DNSSDK.wireHWND")] IntPtr phWnd);
 		void HwndActivateSet([In, ComAliasName("Interop.DNSSDK.wireHWND")] ref _RemotableHandle hWnd);
 		void PlaybackEx([In] uint dwStart, [In] uint dwLength, [In] uint dwFlags);
-		#endregion
 
 		void ActiveTextRangeGet([In, Out] ref uint pdwStart, [In, Out] ref uint pdwLength);
 
-		#region Method Declaration
 		void SessionSave([In, MarshalAs(UnmanagedType.LPWStr)] string pszFilename);
 		void SessionLoad([In, MarshalAs(UnmanagedType.LPWStr)] string pszFilename, [In] uint dwFlags);
 		void PlaybackSpeedUp([In] uint dwReserved);
 		void PlaybackSlowDown([In] uint dwReserved);
 		void PlaybackSkipAhead([In] uint dwReserved);
 		void PlaybackSkipBack([In] uint dwReserved);
-		#endregion
 	}
 
 }
@@ -100,7 +88,6 @@ namespace Interop.DNSSDK
 	[ComImport, Guid("10BB8C58-A6B6-11D4-A973-00105A08F708"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IDgnDictEditObsolete3A : IDgnDictEditObsolete2A
 	{
-		#region Method Declaration
 		void Register([In, ComAliasName("Interop.DNSSDK.wireHWND")] ref _RemotableHandle hWndEdit, [In] uint dwFlags, [In] ref Guid riid, [In, MarshalAs(UnmanagedType.IUnknown)] object pNotifySinkIUnknown);
 		void UnRegister();
 		void EnabledGet([In, Out] ref int pbValue);
@@ -115,11 +102,9 @@ namespace Interop.DNSSDK
 		void PlaybackStop();
 		void PlaybackAccel();
 		void PlaybackBrake();
-		#endregion
 
 		void LastResultsGet([In, Out, MarshalAs(UnmanagedType.IUnknown)] ref object ppUnk);
 
-		#region Method Declaration
 		void TranscribingGet([In, Out] ref int pbTranscribing);
 		void TranscribeFile([In, MarshalAs(UnmanagedType.LPStr)] string pszFile);
 		void TranscribeStop();
@@ -127,11 +112,9 @@ namespace Interop.DNSSDK
 		void HwndActivateGet([In, Out, ComAliasName("Interop.DNSSDK.wireHWND")] IntPtr phWnd);
 		void HwndActivateSet([In, ComAliasName("Interop.DNSSDK.wireHWND")] ref _RemotableHandle hWnd);
 		void PlaybackEx([In] uint dwStart, [In] uint dwLength, [In] uint dwFlags);
-		#endregion
 
 		void ActiveTextRangeGet([In, Out] ref uint pdwStart, [In, Out] ref uint pdwLength);
 
-		#region Method Declaration
 		void SessionSave([In, MarshalAs(UnmanagedType.LPStr)] string pszFilename);
 		void SessionLoad([In, MarshalAs(UnmanagedType.LPStr)] string pszFilename, [In] uint dwFlags);
 		void PlaybackSpeedUp([In] uint dwReserved);
@@ -139,11 +122,8 @@ namespace Interop.DNSSDK
 		void PlaybackSkipAhead([In] uint dwReserved);
 		void PlaybackSkipBack([In] uint dwReserved);
 
-		#endregion
 
-		#region Method Declaration
 		void RecognitionModeSet([In, MarshalAs(UnmanagedType.LPStr)] string pszMode, [In] int bGlobal);
-		#endregion
 	}
 
 }
