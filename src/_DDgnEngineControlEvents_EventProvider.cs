@@ -1,107 +1,653 @@
-namespace Interop.DNSSDK
-{
-    internal sealed partial class _DDgnEngineControlEvents_EventProvider : _DDgnEngineControlEvents_Event
-    {
-        event _DDgnEngineControlEvents_SpeakerChangedEventHandler _DDgnEngineControlEvents_Event.SpeakerChanged
-        {
-            add { add_SpeakerChanged(value); }
-            remove { remove_SpeakerChanged(value); }
+#pragma warning disable 1591
+
+namespace Interop.DNSSDK {
+    
+    
+    /// <summary>
+    /// EventProvider for _DDgnEngineControlEvents
+    /// </summary>
+    internal sealed partial class _DDgnEngineControlEvents_EventProvider : System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        public void add_SpeakerChanged(_DDgnEngineControlEvents_SpeakerChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_SpeakerChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_SpeakerChanged(_DDgnEngineControlEvents_SpeakerChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_SpeakerChangedDelegate != null) 
+                                    && (helper.m_SpeakerChangedDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_TopicChanged(_DDgnEngineControlEvents_TopicChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_TopicChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_TopicChanged(_DDgnEngineControlEvents_TopicChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_TopicChangedDelegate != null) 
+                                    && (helper.m_TopicChangedDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_DialogClosed(_DDgnEngineControlEvents_DialogClosedEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_DialogClosedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_DialogClosed(_DDgnEngineControlEvents_DialogClosedEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_DialogClosedDelegate != null) 
+                                    && (helper.m_DialogClosedDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_RecognitionStarting(_DDgnEngineControlEvents_RecognitionStartingEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_RecognitionStartingDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_RecognitionStarting(_DDgnEngineControlEvents_RecognitionStartingEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_RecognitionStartingDelegate != null) 
+                                    && (helper.m_RecognitionStartingDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_UtteranceBegin(_DDgnEngineControlEvents_UtteranceBeginEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_UtteranceBeginDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_UtteranceBegin(_DDgnEngineControlEvents_UtteranceBeginEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_UtteranceBeginDelegate != null) 
+                                    && (helper.m_UtteranceBeginDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_UtteranceEnd(_DDgnEngineControlEvents_UtteranceEndEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_UtteranceEndDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_UtteranceEnd(_DDgnEngineControlEvents_UtteranceEndEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_UtteranceEndDelegate != null) 
+                                    && (helper.m_UtteranceEndDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_LanguageChanged(_DDgnEngineControlEvents_LanguageChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_LanguageChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_LanguageChanged(_DDgnEngineControlEvents_LanguageChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_LanguageChangedDelegate != null) 
+                                    && (helper.m_LanguageChangedDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_DragonBarStatusChanged(_DDgnEngineControlEvents_DragonBarStatusChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_DragonBarStatusChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_DragonBarStatusChanged(_DDgnEngineControlEvents_DragonBarStatusChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_DragonBarStatusChangedDelegate != null) 
+                                    && (helper.m_DragonBarStatusChangedDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_DragonBarCommandTriggered(_DDgnEngineControlEvents_DragonBarCommandTriggeredEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_DragonBarCommandTriggeredDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_DragonBarCommandTriggered(_DDgnEngineControlEvents_DragonBarCommandTriggeredEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_DragonBarCommandTriggeredDelegate != null) 
+                                    && (helper.m_DragonBarCommandTriggeredDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_SpeakerClosing(_DDgnEngineControlEvents_SpeakerClosingEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_SpeakerClosingDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_SpeakerClosing(_DDgnEngineControlEvents_SpeakerClosingEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_SpeakerClosingDelegate != null) 
+                                    && (helper.m_SpeakerClosingDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_MimicDone(_DDgnEngineControlEvents_MimicDoneEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_MimicDoneDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_MimicDone(_DDgnEngineControlEvents_MimicDoneEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_MimicDoneDelegate != null) 
+                                    && (helper.m_MimicDoneDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_AudioSourceMoreDataRequired(_DDgnEngineControlEvents_AudioSourceMoreDataRequiredEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_AudioSourceMoreDataRequiredDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_AudioSourceMoreDataRequired(_DDgnEngineControlEvents_AudioSourceMoreDataRequiredEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_AudioSourceMoreDataRequiredDelegate != null) 
+                                    && (helper.m_AudioSourceMoreDataRequiredDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_AudioSourceEndOfData(_DDgnEngineControlEvents_AudioSourceEndOfDataEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_AudioSourceEndOfDataDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_AudioSourceEndOfData(_DDgnEngineControlEvents_AudioSourceEndOfDataEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_AudioSourceEndOfDataDelegate != null) 
+                                    && (helper.m_AudioSourceEndOfDataDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_TrainingStatusChanged(_DDgnEngineControlEvents_TrainingStatusChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_TrainingStatusChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_TrainingStatusChanged(_DDgnEngineControlEvents_TrainingStatusChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_TrainingStatusChangedDelegate != null) 
+                                    && (helper.m_TrainingStatusChangedDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_DragonBarMessageChanged(_DDgnEngineControlEvents_DragonBarMessageChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_DragonBarMessageChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_DragonBarMessageChanged(_DDgnEngineControlEvents_DragonBarMessageChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_DragonBarMessageChangedDelegate != null) 
+                                    && (helper.m_DragonBarMessageChangedDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_DragonBarCompatibilityStatusChanged(_DDgnEngineControlEvents_DragonBarCompatibilityStatusChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_DragonBarCompatibilityStatusChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_DragonBarCompatibilityStatusChanged(_DDgnEngineControlEvents_DragonBarCompatibilityStatusChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_DragonBarCompatibilityStatusChangedDelegate != null) 
+                                    && (helper.m_DragonBarCompatibilityStatusChangedDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void add_RecognitionModeChanged(_DDgnEngineControlEvents_RecognitionModeChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _DDgnEngineControlEvents_SinkHelper helper = new _DDgnEngineControlEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_RecognitionModeChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+        
+        public void remove_RecognitionModeChanged(_DDgnEngineControlEvents_RecognitionModeChangedEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        _DDgnEngineControlEvents_SinkHelper helper = ((_DDgnEngineControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((helper.m_RecognitionModeChangedDelegate != null) 
+                                    && (helper.m_RecognitionModeChangedDelegate.Equals(handler) == true))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if ((count > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
         }
 
-        event _DDgnEngineControlEvents_TopicChangedEventHandler _DDgnEngineControlEvents_Event.TopicChanged
-        {
-            add { add_TopicChanged(value); }
-            remove { remove_TopicChanged(value); }
+        public _DDgnEngineControlEvents_EventProvider(object connectedObject) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectedObject));
         }
-
-        event _DDgnEngineControlEvents_DialogClosedEventHandler _DDgnEngineControlEvents_Event.DialogClosed
-        {
-            add { add_DialogClosed(value); }
-            remove { remove_DialogClosed(value); }
+        
+        public void Dispose() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_DDgnEngineControlEvents_SinkHelper helper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            System.GC.SuppressFinalize(this);
         }
-
-        event _DDgnEngineControlEvents_RecognitionStartingEventHandler _DDgnEngineControlEvents_Event.RecognitionStarting
-        {
-            add { add_RecognitionStarting(value); }
-            remove { remove_RecognitionStarting(value); }
-        }
-
-        event _DDgnEngineControlEvents_UtteranceBeginEventHandler _DDgnEngineControlEvents_Event.UtteranceBegin
-        {
-            add { add_UtteranceBegin(value); }
-            remove { remove_UtteranceBegin(value); }
-        }
-
-        event _DDgnEngineControlEvents_UtteranceEndEventHandler _DDgnEngineControlEvents_Event.UtteranceEnd
-        {
-            add { add_UtteranceEnd(value); }
-            remove { remove_UtteranceEnd(value); }
-        }
-
-        event _DDgnEngineControlEvents_LanguageChangedEventHandler _DDgnEngineControlEvents_Event.LanguageChanged
-        {
-            add { add_LanguageChanged(value); }
-            remove { remove_LanguageChanged(value); }
-        }
-
-        event _DDgnEngineControlEvents_DragonBarStatusChangedEventHandler _DDgnEngineControlEvents_Event.DragonBarStatusChanged
-        {
-            add { add_DragonBarStatusChanged(value); }
-            remove { remove_DragonBarStatusChanged(value); }
-        }
-
-        event _DDgnEngineControlEvents_DragonBarCommandTriggeredEventHandler _DDgnEngineControlEvents_Event.DragonBarCommandTriggered
-        {
-            add { add_DragonBarCommandTriggered(value); }
-            remove { remove_DragonBarCommandTriggered(value); }
-        }
-
-        event _DDgnEngineControlEvents_SpeakerClosingEventHandler _DDgnEngineControlEvents_Event.SpeakerClosing
-        {
-            add { add_SpeakerClosing(value); }
-            remove { remove_SpeakerClosing(value); }
-        }
-
-        event _DDgnEngineControlEvents_MimicDoneEventHandler _DDgnEngineControlEvents_Event.MimicDone
-        {
-            add { add_MimicDone(value); }
-            remove { remove_MimicDone(value); }
-        }
-
-        event _DDgnEngineControlEvents_AudioSourceMoreDataRequiredEventHandler _DDgnEngineControlEvents_Event.AudioSourceMoreDataRequired
-        {
-            add { add_AudioSourceMoreDataRequired(value); }
-            remove { remove_AudioSourceMoreDataRequired(value); }
-        }
-
-        event _DDgnEngineControlEvents_AudioSourceEndOfDataEventHandler _DDgnEngineControlEvents_Event.AudioSourceEndOfData
-        {
-            add { add_AudioSourceEndOfData(value); }
-            remove { remove_AudioSourceEndOfData(value); }
-        }
-
-        event _DDgnEngineControlEvents_TrainingStatusChangedEventHandler _DDgnEngineControlEvents_Event.TrainingStatusChanged
-        {
-            add { add_TrainingStatusChanged(value); }
-            remove { remove_TrainingStatusChanged(value); }
-        }
-
-        event _DDgnEngineControlEvents_DragonBarMessageChangedEventHandler _DDgnEngineControlEvents_Event.DragonBarMessageChanged
-        {
-            add { add_DragonBarMessageChanged(value); }
-            remove { remove_DragonBarMessageChanged(value); }
-        }
-
-        event _DDgnEngineControlEvents_DragonBarCompatibilityStatusChangedEventHandler _DDgnEngineControlEvents_Event.DragonBarCompatibilityStatusChanged
-        {
-            add { add_DragonBarCompatibilityStatusChanged(value); }
-            remove { remove_DragonBarCompatibilityStatusChanged(value); }
-        }
-
-        event _DDgnEngineControlEvents_RecognitionModeChangedEventHandler _DDgnEngineControlEvents_Event.RecognitionModeChanged
-        {
-            add { add_RecognitionModeChanged(value); }
-            remove { remove_RecognitionModeChanged(value); }
+        
+        private void Init() {
+            System.Guid tempGuid = new System.Guid(new byte[] {
+                        224,
+                        29,
+                        129,
+                        194,
+                        151,
+                        190,
+                        209,
+                        17,
+                        165,
+                        114,
+                        0,
+                        96,
+                        8,
+                        170,
+                        196,
+                        226});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out this.m_ConnectionPoint);
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
     }
 }
+#pragma warning restore 1591
