@@ -4,22 +4,288 @@ using System.Collections;
 using System;
 namespace Interop.DNSSDK
 {
+	public enum CREATEFLAGS : int
+	{
+		vcmdmc_CREATE_TEMP = 1,
+		vcmdmc_CREATE_SLEEP = 32,
+	}
+
+	public enum CompatibilityStatusConstants : int
+	{
+		dgnbarcompstatusNotSupported = 0,
+		dgnbarcompstatusSupported = 1,
+		dgnbarcompstatusGlobalDictation = 2,
+	}
+
+	public enum DICTCUSTOM2DISPIDS : int
+	{
+		dispidDictCustom2Transcribing = 100,
+		dispidDictCustom2TranscribeFile = 101,
+		dispidDictCustom2TranscribeStop = 102,
+	}
+
+	public enum DICTCUSTOM3DISPIDS : int
+	{
+		dispidDictCustom3PlaybackEx = 103,
+		dispidDictCustom3ActiveTextRangeGet = 104,
+		dispidDictCustom3SessionSave = 105,
+		dispidDictCustom3SessionLoad = 106,
+		dispidDictCustom3PlaybackSpeedUp = 108,
+		dispidDictCustom3PlaybackSlowDown = 109,
+		dispidDictCustom3PlaybackSkipAhead = 110,
+		dispidDictCustom3PlaybackSkipBack = 111,
+	}
+
+	public enum DICTCUSTOM4DISPIDS : int
+	{
+		dispidDictCustom4RecognitionMode = 112,
+	}
+
+	public enum DICTCUSTOM5DISPIDS : int
+	{
+		dispidDictCustom5Choices = 113,
+		dispidDictCustom5QuickCorrectList = 114,
+		dispidDictCustom5QuickCorrectListHide = 115,
+		dispidDictCustom5QuickCorrect = 116,
+	}
+
+	public enum DICTCUSTOM6DISPIDS : int
+	{
+		dispidDictCustom6TranscribeFileToFile = 117,
+		dispidDictCustom6LastResult = 118,
+		dispidDictCustom6Option = 119,
+	}
+
+	public enum DICTCUSTOM7DISPIDS : int
+	{
+		dispidDictCustom7HwndEditor = 120,
+	}
+
+	public enum DICTCUSTOM8DISPIDS : int
+	{
+		dispidDictCustom8SessionSpeakers = 121,
+		dispidDictCustom8SnapshotSave = 122,
+		dispidDictCustom8Reset = 123,
+		dispidDictCustom8RecognitionMode = 124,
+		dispidDictCustom8SnapshotSaveFromObject = 125,
+		dispidDictCustom8LastPhraseHypothesis = 126,
+		dispidDictCustom8SnapshotSaveFromObjectEx = 127,
+		dispidDictCustom8SnapshotSavePartial = 128,
+		dispidDictCustom8PressToTranscribe = 129,
+		dispidDictCustom8IsHiddenBufferEmpty = 130,
+		dispidDictCustom8IsRecognizing = 131,
+		dispidDictCustom8TurnAudioPlayerMode = 132,
+		dispidDictCustom8ClearHiddenAudioBuffer = 133,
+		dispidDictCustom8SkipNumberOfKeyStrokes = 134,
+		dispidDictCustom8IVoiceDictationForHWND = 135,
+		dispidDictCustom8SessionSaveForOptimization = 136,
+		dispidDictCustom8SnapshotSaveAligned = 137,
+		dispidDictCustom8SpellDialogIsDisplayed = 138,
+	}
+
+	public enum DICTCUSTOMDISPIDS : int
+	{
+		dispidDictCustomRegister = 1,
+		dispidDictCustomLock = 2,
+		dispidDictCustomUnLock = 3,
+		dispidDictCustomhWndActivate = 4,
+		dispidDictCustomActive = 5,
+		dispidDictCustomVisibleTextSet = 6,
+		dispidDictCustomTextSet = 7,
+		dispidDictCustomTextGet = 8,
+		dispidDictCustomTextSelSet = 9,
+		dispidDictCustomTextSelGet = 10,
+		dispidDictCustomCorrectionDialog = 11,
+		dispidDictCustomShowResultsBox = 12,
+		dispidDictCustomSetResultsBoxPos = 13,
+		dispidDictCustomFindNewWords = 14,
+		dispidDictCustomPlayback = 15,
+		dispidDictCustomPlaybackStop = 16,
+		dispidDictCustomPlaybackAccel = 17,
+		dispidDictCustomPlaybackBrake = 18,
+		dispidDictCustomLineTerminator = 19,
+		dispidDictCustomUnRegister = 20,
+	}
+
+	public enum DICTEDIT2DISPIDS : int
+	{
+		dispidDictEdit2Transcribing = 100,
+		dispidDictEdit2TranscribeFile = 101,
+		dispidDictEdit2TranscribeStop = 102,
+		dispidDictEdit2hWndActivate = 103,
+	}
+
+	public enum DICTEDIT3DISPIDS : int
+	{
+		dispidDictEdit3PlaybackEx = 104,
+		dispidDictEdit3ActiveTextRangeGet = 105,
+		dispidDictEdit3SessionSave = 106,
+		dispidDictEdit3SessionLoad = 107,
+		dispidDictEdit3PlaybackSpeedUp = 108,
+		dispidDictEdit3PlaybackSlowDown = 109,
+		dispidDictEdit3PlaybackSkipAhead = 110,
+		dispidDictEdit3PlaybackSkipBack = 111,
+	}
+
+	public enum DICTEDIT4DISPIDS : int
+	{
+		dispidDictEdit4RecognitionMode = 112,
+	}
+
+	public enum DICTEDIT5DISPIDS : int
+	{
+		dispidDictEdit5Choices = 113,
+		dispidDictEdit5QuickCorrectList = 114,
+		dispidDictEdit5QuickCorrectListHide = 115,
+		dispidDictEdit5QuickCorrect = 116,
+	}
+
+	public enum DICTEDIT6DISPIDS : int
+	{
+		dispidDictEdit6TranscribeFileToFile = 117,
+		dispidDictEdit6LastResult = 118,
+		dispidDictEdit6Option = 119,
+	}
+
+	public enum DICTEDIT7DISPIDS : int
+	{
+		dispidDictEdit7SessionSpeakers = 120,
+		dispidDictEdit7SnapshotSave = 121,
+		dispidDictEdit7Reset = 122,
+		dispidDictEdit7RecognitionMode = 123,
+		dispidDictEdit7LastPhraseHypothesis = 124,
+	}
+
+	public enum DICTEDITDISPIDS : int
+	{
+		dispidDictEditRegister = 1,
+		dispidDictEditRegisterName = 2,
+		dispidDictEditUnRegister = 3,
+		dispidDictEdithWnd = 4,
+		dispidDictEditEnabled = 5,
+		dispidDictEditCorrectionDialog = 6,
+		dispidDictEditShowResultsBox = 7,
+		dispidDictEditSetResultsBoxPos = 8,
+		dispidDictEditFindNewWords = 9,
+		dispidDictEditPlayback = 10,
+		dispidDictEditPlaybackStop = 11,
+		dispidDictEditPlaybackAccel = 12,
+		dispidDictEditPlaybackBrake = 13,
+	}
+
+	public enum DICTEXTRACT2DISPIDS : int
+	{
+		dispidDictExtractGetRecognizedWord = 100,
+	}
+
+	public enum DICTEXTRACTDISPIDS : int
+	{
+		dispidDictExtractionCreateSnapshotFromWindow = 1,
+		dispidDictExtractionCreateSnapshotFromObject = 2,
+		dispidDictExtractionOpenSnapshot = 3,
+		dispidDictExtractGetSpeakerName = 4,
+		dispidDictExtractGetSpeakerLanguage = 5,
+		dispidDictExtractGetNext = 6,
+		dispidDictExtractGetWave = 7,
+		dispidDictExtractBeginningTime = 8,
+		dispidDictExtractEndingTime = 9,
+		dispidDictExtractGetWordData = 10,
+		dispidDictExtractCloseSnapshot = 11,
+	}
+
+	public enum DgnActionConstants : int
+	{
+		dgnactionUserDefined = 0,
+		dgnactionScript = 1,
+		dgnactionKeys = 2,
+		dgnactionDictation = 4,
+	}
+
+	public enum DgnAdminSettingsConstants : int
+	{
+		dgnasoptionRestrictedUserCannotModifyCommands = 1,
+		dgnasoptionDisableStepByStepCommands = 2,
+		dgnasoptionDisableAdvancedScriptingCommands = 3,
+		dgnasoptionRestrictedUserCannotModifyVocabulary = 4,
+		dgnasoptionRecordWaveDataBetweenUtterances = 5,
+		dgnasoptionCorrectionOnlyMode = 6,
+		dgnasoptionDisableAutoACOModelSelection = 7,
+		dgnasoptionEncryptPatientInfo = 8,
+		dgnasoptionAnchorDictationBox = 9,
+		dgnasoptionMinimalMinutesOfNewData4ACO = 16,
+		dgnasoptionMinimalCharsOfNewData4LMO = 17,
+		dgnasoptionUseBackupDictionary4LMO = 18,
+	}
+
+	public enum DgnCompatibilityModuleConstants : int
+	{
+		dgncompmoduleAll = 0,
+		dgncompmoduleExcel = 1,
+		dgncompmoduleWord = 2,
+		dgncompmoduleWordPerfect = 3,
+		dgncompmoduleInternetExplorer = 4,
+		dgncompmoduleEditControlSupport = 5,
+		dgncompmoduleNatText = 6,
+		dgncompmoduleNlp = 7,
+		dgncompmoduleMyCommands = 8,
+		dgncompmoduleTracking = 9,
+		dgncompmoduleOpenOfficeWriter = 10,
+	}
+
+	public enum DgnDialogConstants : int
+	{
+		dgndlgAudioSetupWizard = 1,
+		dgndlgGeneralTraining = 2,
+		dgndlgVocabularyBuilder = 3,
+		[System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
+		dgndlgVocBuilder = 3,
+		dgndlgSpeakerNew = 6,
+		dgndlgSpeakerOpen = 7,
+		dgndlgSpeakerSave = 8,
+		dgndlgNewCommandWizard = 10,
+		dgndlgEditCommandWizard = 11,
+		dgndlgVocabularyNew = 12,
+		dgndlgVocabularyOpen = 13,
+		dgndlgVocabularyEditor = 14,
+		dgndlgTrainWords = 16,
+		dgndlgMobileTraining = 17,
+		dgndlgOptions = 18,
+		dgndlgHelpTopics = 19,
+		dgndlgAbout = 20,
+		dgndlgImportDVC = 21,
+		dgndlgRemoveDVC = 22,
+		dgndlgUserBackup = 23,
+		dgndlgUserRestore = 24,
+		dgndlgAddWord = 25,
+		dgndlgUpgradeWizard = 26,
+		dgndlgAddWordsFromDocs = 27,
+		dgndlgRecognitionHistory = 28,
+		dgndlgTranscribe = 29,
+		dgndlgDictationShortcuts = 30,
+		dgndlgAccuracyCenter = 32,
+		dgndlgAccuracyAssistant = 33,
+		dgndlgCommandBrowser = 34,
+		dgndlgAddWordsFromList = 35,
+		dgndlgPerformanceAssistant = 36,
+		dgndlgManageUsers = 37,
+		dgndlgRoamingUsersOptions = 54,
+		dgndlgFormattingOptions = 55,
+		dgndlgRemoteMicrophoneConnection = 56,
+	}
+
+
 	public enum DgnDictationCorrectionReasonConstants
 	{
 		dgncorrectionreasonVoice = 1,
 		dgncorrectionreasonHotKey = 2
 	}
-	
-	
-	
+
 	public enum DgnDictationCorrectionStateConstants
 	{
 		dgncorrectionstateQuickCorrectShowing = 1,
 		dgncorrectionstateQuickCorrectHidden = 2
 	}
-	
-	
-	
+
 	public enum DgnDictationOptionConstants
 	{
 		[TypeLibVar(TypeLibVarFlags.FHidden)]
@@ -56,9 +322,7 @@ namespace Interop.DNSSDK
 		dgndictoptionFormatPhraseHypothesis = 25,
 		dgndictoptionResetDeletesAudio = 32
 	}
-	
-	
-	
+
 	public enum DgnDictationPlaybackExConstants
 	{
 		dgnplaybackNormal = 0,
@@ -67,18 +331,14 @@ namespace Interop.DNSSDK
 		dgnplaybackFastForward = 0x8000,
 		dgnplaybackRewind = 0x100
 	}
-	
-	
-	
+
 	public enum DgnDictationQuickCorrectListConstants
 	{
 		dgnquickcorrectPositionDefault = 0,
 		dgnquickcorrectPositionSet = 1,
 		dgnquickcorrectPositionAvoid = 2
 	}
-	
-	
-	
+
 	public enum DgnDictationSessionLoadConstants
 	{
 		dgnsessionloadMatchText = 0,
@@ -89,9 +349,7 @@ namespace Interop.DNSSDK
 		[TypeLibVar(TypeLibVarFlags.FHidden)]
 		dgnsessionloadSkipNormals = 0x10
 	}
-	
-	
-	
+
 	public enum DgnDictationSourceConstants
 	{
 		dgndictsrcMicrophoneMicIn = 0,
@@ -117,18 +375,14 @@ namespace Interop.DNSSDK
 		dgndictsrcBuiltInMic = 22,
 		dgndictsrcBluetoothEnhanced = 23
 	}
-	
-	
-	
+
 	public enum DgnDlgDeviceIdConstants
 	{
 		dgndlgdeviceDefault = -1,
 		dgndlgdeviceUserSelect = -2,
 		dgndlgdeviceNone = -3
 	}
-	
-	
-	
+
 	public enum DgnDlgStatusConstants
 	{
 		dgndlgstatusOK = 0,
@@ -138,9 +392,7 @@ namespace Interop.DNSSDK
 		dgndlgstatusDisabledOpenedSpeaker = 4,
 		dgndlgstatusSpeakerIsBusy = 5
 	}
-	
-	
-	
+
 	public enum DgnDragonBarModeConstants
 	{
 		dgnbarmodeDockedToTop = 0,
@@ -149,9 +401,7 @@ namespace Interop.DNSSDK
 		dgnbarmodeCling = 3,
 		dgnbarmodeTrayIconOnly = 4
 	}
-	
-	
-	
+
 	public enum DgnEngineFeatureConstants
 	{
 		dgnengfeatureCommandWizard = 4,
@@ -159,9 +409,7 @@ namespace Interop.DNSSDK
 		dgnengfeaturePlaybackSpeech = 0x40,
 		dgnengfeatureTTS = 0x80
 	}
-	
-	
-	
+
 	public enum DgnEngineOptionConstants
 	{
 		dgnengoptionUseConfidence = 1,
@@ -266,17 +514,13 @@ namespace Interop.DNSSDK
 		dgnengoptionNBestParamTopChoiceOnly = 213,
 		dgnengoptionLiveMicMinStopFrames = 214
 	}
-	
-	
-	
+
 	public enum DgnEngineUIConstants
 	{
 		dgnenguiNone = 0,
 		dgnenguiTrayIcon = 1
 	}
-	
-	
-	
+
 	public enum DgnErrorCodeConstants
 	{
 		dgnerrRoamingSuccessWarnVocDeltaFull = -2147217359,
@@ -285,9 +529,7 @@ namespace Interop.DNSSDK
 		dgnerrRoamingUserFailure = -2147217356,
 		dgnerrRoamingMasterLocationUnavailable = -2147217355
 	}
-	
-	
-	
+
 	public enum DgnHotKeyHappenedConstants
 	{
 		dgnhotkeyCorrectionHotkey = 1,
@@ -321,9 +563,7 @@ namespace Interop.DNSSDK
 		dgnhotkeyPasteThatCommand = 29,
 		dgnhotkeyVsyncCommand = 35
 	}
-	
-	
-	
+
 	public enum DgnHotKeyModifierConstants
 	{
 		dgnhkModifierShift = 1,
@@ -334,26 +574,20 @@ namespace Interop.DNSSDK
 		dgnhkModifierRightCtrl = 0x20,
 		dgnhkModifierExtended = 0x40
 	}
-	
-	
-	
+
 	public enum DgnHttpAuthenticationTypeConstants
 	{
 		dgnhttpauthtypeBasic = 0,
 		dgnhttpauthtypeDigest = 1
 	}
-	
-	
-	
+
 	public enum DgnHttpFollowRedirectsConstants
 	{
 		dgnhttpfollowNever = 0,
 		dgnhttpfollowAlways = 1,
 		dgnhttpfollowSameSchemeOnly = 2
 	}
-	
-	
-	
+
 	public enum DgnHttpProxyTypeConstants
 	{
 		dgnhttpproxytypeTunnel = 0,
@@ -361,9 +595,7 @@ namespace Interop.DNSSDK
 		dgnhttpproxytypeSocks5 = 2,
 		dgnhttpproxytypeHttpProxy = 3
 	}
-	
-	
-	
+
 	public enum DgnHttpsCertificateStoreTypeConstants
 	{
 		dgnhttpscertstoreUser = 0,
@@ -372,9 +604,7 @@ namespace Interop.DNSSDK
 		dgnhttpscertstorePfxBlob = 3,
 		dgnhttpscertstorePemKey = 4
 	}
-	
-	
-	
+
 	public enum DgnHttpsSslEnabledProtocolConstants
 	{
 		dgnhttpsprotTls1 = 1,
@@ -382,9 +612,7 @@ namespace Interop.DNSSDK
 		dgnhttpsprotSsl2 = 4,
 		dgnhttpsprotPct1 = 8
 	}
-	
-	
-	
+
 	public enum DgnItnOptionConstants
 	{
 		dgnitnoptionInsertTwoSpacesAfterPeriod = 1,
@@ -406,9 +634,7 @@ namespace Interop.DNSSDK
 		dgnitnoptionNumberFormatOther = 17,
 		dgnitnoptionNumberFormatCommonAbbrev = 18
 	}
-	
-	
-	
+
 	public enum DgnLanguageConstants
 	{
 		dgnlangEnglish = 9,
@@ -427,139 +653,7 @@ namespace Interop.DNSSDK
 		dgnlangJapanese = 0x411,
 		dgnlangPortuguese = 0x416
 	}
-	[Guid("7404E290-B40D-11D4-A723-00105AC979CC")]
-	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-	[ComImport]
-	public interface DgnLanguageConstantsCollection : IEnumerable
-	{
-		[DispId(0)]
-		DgnLanguageConstants this[[In] int Index]
-		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[DispId(0)]
-			get;
-		}
-		
-		[DispId(1)]
-		int Count
-		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[DispId(1)]
-			get;
-		}
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
-		[DispId(-4)]
-		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		IEnumerator GetEnumerator();
-	}
-	[ComImport]
-	[Guid("12212BCA-F242-4168-A982-F083E4F94D86")]
-	[CoClass(typeof(DgnMicBtnClass))]
-	public interface DgnMicBtn : IDgnMicBtn, _DDgnMicBtnEvents_Event
-	{
-	}
-	[Guid("9A809F62-4A46-11D1-A48F-00A024A3A678")]
-	[ClassInterface(ClassInterfaceType.None)]
-	[ComSourceInterfaces("Interop.DNSSDK._DDgnMicBtnEvents\0\0")]
-	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	[ComImport]
-	public class DgnMicBtnClass : IDgnMicBtn, DgnMicBtn, _DDgnMicBtnEvents_Event, IDgnMicBtnObsolete, IDgnMicrophone
-	{
-		extern bool IDgnMicBtnObsolete.Enabled
-		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			set;
-		}
-		
-		extern DgnMicStateConstants IDgnMicBtnObsolete.MicState
-		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			set;
-		}
-		
-		extern bool IDgnMicBtnObsolete.VUMeterNotify
-		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			set;
-		}
-		
-		extern bool IDgnMicBtnObsolete.AutoRegister
-		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			set;
-		}
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		extern void IDgnMicBtnObsolete.Register([In][Optional][MarshalAs(UnmanagedType.Struct)] object Flags);
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		extern void IDgnMicBtnObsolete.UnRegister();
-		
-		extern bool IDgnMicBtnObsolete.Paused
-		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-		}
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[DispId(5)]
-		public extern virtual void Register([In][Optional][MarshalAs(UnmanagedType.Struct)] object Flags);
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[DispId(6)]
-		public extern virtual void UnRegister();
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[DispId(8)]
-		public extern virtual void WaveCaptureStart([In][MarshalAs(UnmanagedType.BStr)] string WaveFilePath);
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[DispId(9)]
-		public extern virtual void WaveCaptureStop();
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public extern virtual void Register([In]uint dwFlags, [In]ref Guid riid, [In][MarshalAs(UnmanagedType.IUnknown)] object pNotifySinkIUnknown);
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		extern void IDgnMicrophone.UnRegister();
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public extern virtual void MicStateGet([In][Out]ref DgnMicStateConstants pMicState, [In][Out]ref int pbPaused);
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public extern virtual void MicStateSet([In]DgnMicStateConstants MicState);
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public extern virtual void VUMeterNotifyGet([In][Out]ref int pbSendVUMeter);
-		
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public extern virtual void VUMeterNotifySet([In]int bSendVUMeter);
-		
-		public virtual extern event _DDgnMicBtnEvents_MicStateEventHandler MicState;
-		
-		public virtual extern event _DDgnMicBtnEvents_VUMeterEventHandler VUMeter;
-	}
-	
-	
-	
+
 	public enum DgnMicOptionConstants
 	{
 		dgnmicoptionChangeStateImmediately = 1,
@@ -567,9 +661,7 @@ namespace Interop.DNSSDK
 		dgnmicoptionTurnSystemBeepWhenMicOn = 3,
 		dgnmicoptionPlaySoundWhenMicIsTurnedOn = 4
 	}
-	
-	
-	
+
 	public enum DgnMicStateConstants
 	{
 		dgnmicDisabled = 0,
@@ -579,9 +671,7 @@ namespace Interop.DNSSDK
 		dgnmicPause = 4,
 		dgnmicResume = 5
 	}
-	
-	
-	
+
 	public enum DgnMicVUConstants
 	{
 		dgnmicvuMicOff = 0,
@@ -589,42 +679,20 @@ namespace Interop.DNSSDK
 		dgnmicvuSpeech = 2,
 		dgnmicvuClipping = 3
 	}
-	
-	
-	
+
 	public enum DgnMimicFormatConstants
 	{
 		dgnmimicformatPhil = 0,
 		dgnmimicformatPlato = 1
 	}
-	
-	
-	
+
 	public enum DgnMimicTypeConstants
 	{
 		dgnmimictypeUnknown = 0,
 		dgnmimictypeDictation = 1,
 		dgnmimictypeCommand = 2
 	}
-	[ComImport]
-	[Guid("C0D45E6C-D820-440B-8936-3DCE6EFA8368")]
-	[CoClass(typeof(DgnNetworkDirectoryClass))]
-	public interface DgnNetworkDirectory : IDgnNetworkDirectory
-	{
-	}
-	[Guid("2484FB8B-C7B2-4CC7-817C-47ECEC87C492")]
-	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	[ComImport]
-	public class DgnNetworkDirectoryClass : IDgnNetworkDirectory, DgnNetworkDirectory
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[DispId(3)]
-		public extern virtual void RestoreDefaultOptions();
-	}
-	
-	
-	
+
 	public enum DgnNetworkDirectoryOptionConstants
 	{
 		dgnnetdiroptionHttpPromptForPassword = 1,
@@ -651,9 +719,7 @@ namespace Interop.DNSSDK
 		dgnnetdiroptionHttpsOpenSslCaDirectory = 70,
 		dgnnetdiroptionHttpsSslEnabledProtocols = 71
 	}
-	
-	
-	
+
 	public enum DgnPowerMicButtonConstants
 	{
 		dgnpowmicNone = 0,
@@ -673,9 +739,7 @@ namespace Interop.DNSSDK
 		dgnpowmicButtonC = 14,
 		dgnpowmicButtonD = 15
 	}
-	
-	
-	
+
 	public enum DgnRecognitionModeConstants
 	{
 		dgnrecmodeNormal = 0,
@@ -685,9 +749,7 @@ namespace Interop.DNSSDK
 		dgnrecmodeLetters = 4,
 		dgnrecmodeMouseMotion = 5
 	}
-	
-	
-	
+
 	public enum DgnRegisterConstants
 	{
 		dgnregNone = 0,
@@ -696,9 +758,7 @@ namespace Interop.DNSSDK
 		dgnregAltListSeparator = 2,
 		dgnregNoTrayMic = 4
 	}
-	
-	
-	
+
 	public enum DgnRejectionConstants
 	{
 		dgnrejectVoiceCapture = 1,
@@ -713,9 +773,7 @@ namespace Interop.DNSSDK
 		dgnrejectLowSNR = 0x200,
 		dgnrejectAudioOverflow = 0x400
 	}
-	
-	
-	
+
 	public enum DgnRoamingUserOptionConstants
 	{
 		dgnruoptionRoamingUserOn = 0,
@@ -735,18 +793,14 @@ namespace Interop.DNSSDK
 		dgnruoptionInspectVocDelta = 13,
 		dgnruoptionRoamingUserSupported = 14
 	}
-	
-	
-	
+
 	public enum DgnSaveDictationConstants
 	{
 		dgnsavedctNever = 0,
 		dgnsavedctAsk = 1,
 		dgnsavedctAlways = 2
 	}
-	
-	
-	
+
 	public enum DgnSpeakerExportConstants
 	{
 		dgnspeakerexportNone = 0,
