@@ -1,6 +1,5 @@
 namespace Interop.DNSSDK
 {
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     public enum DragonBarCommandConstants
